@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Drawing.Printing;
+using Macros;
+using CustomListBox;
+using CheckBoxListViewLib;
+using Connections_CSBFP;
+using Microsoft.Win32.SafeHandles;
+using Combinations;
+
+namespace Connections
+{
+    public partial class Connections : System.Windows.Forms.Form
+    {
+        
+        /// <summary>
+        /// Machine-wide data folder shared by all users, not per-user; static so every part of the
+        /// form reads one value.
+        /// </summary>
+        static string direc = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+        /// <summary>
+        /// Folder holding the running executable, used to locate support files regardless of the
+        /// current working directory.
+        /// </summary>
+        static String appPath = Path.GetDirectoryName(Application.ExecutablePath);
+    }
+}

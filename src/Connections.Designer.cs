@@ -1,0 +1,10 @@
+namespace Connections
+{
+    partial class Connections
+    {
+        /// <summary>
+        ///  Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+    }
+}
