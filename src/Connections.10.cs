@@ -5,7 +5,6 @@ using ShearConnectionsManager.Services;
 using Steel_db;
 using System;
 using System.Windows.Forms;
-using Units;
 
 namespace Connections
 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Printing;
-using BusinessLayer;
 using ShearConnectionsManager;
 using CustomMessageBox;
 using AboutBox;

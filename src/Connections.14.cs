@@ -2,10 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using Macros;
-using CustomListBox;
-using CheckBoxListViewLib;
-using Connections_CSBFP;
 using Microsoft.Win32.SafeHandles;
 using Combinations;
 

@@ -13,7 +13,7 @@ namespace Connections
     /// change of unit system, starting from the system the values are currently in. Running one
     /// twice, or from the wrong starting system, scales the values again and nothing detects it.
     /// </summary>
-    public class Connections : Form
+    public partial class Connections : Form
     {
         /// <summary>
         /// Holds the active geometry, materials, loads and copied section properties. These are
@@ -130,6 +130,7 @@ namespace Connections
             _shearConnectionsModel.Properties.Tw_support *= 2.54;
             _shearConnectionsModel.Properties.Bf_support *= 2.54;
             _shearConnectionsModel.Properties.Tf_support *= 2.54;
+            _shearConnectionsModel.Properties.Kdes_support *= 2.54;
             // The tee dimensions are kept in the support group and are converted as lengths like
             // the others.
             _shearConnectionsModel.Properties.Depth_tee *= 2.54;
@@ -284,6 +285,7 @@ namespace Connections
             _shearConnectionsModel.Properties.Tw_support *= 2.54;
             _shearConnectionsModel.Properties.Bf_support *= 2.54;
             _shearConnectionsModel.Properties.Tf_support *= 2.54;
+            _shearConnectionsModel.Properties.Kdes_support *= 2.54;
             _shearConnectionsModel.Properties.Depth_tee *= 2.54;
             _shearConnectionsModel.Properties.Tw_tee *= 2.54;
             _shearConnectionsModel.Properties.Bf_tee *= 2.54;
@@ -433,6 +435,7 @@ namespace Connections
             _shearConnectionsModel.Properties.Tw_support /= 2.54;
             _shearConnectionsModel.Properties.Bf_support /= 2.54;
             _shearConnectionsModel.Properties.Tf_support /= 2.54;
+            _shearConnectionsModel.Properties.Kdes_support /= 2.54;
             _shearConnectionsModel.Properties.Depth_tee /= 2.54;
             _shearConnectionsModel.Properties.Tw_tee /= 2.54;
             _shearConnectionsModel.Properties.Bf_tee /= 2.54;
@@ -622,6 +625,7 @@ namespace Connections
             _shearConnectionsModel.Properties.Tw_support /= 2.54;
             _shearConnectionsModel.Properties.Bf_support /= 2.54;
             _shearConnectionsModel.Properties.Tf_support /= 2.54;
+            _shearConnectionsModel.Properties.Kdes_support /= 2.54;
             _shearConnectionsModel.Properties.Depth_tee /= 2.54;
             _shearConnectionsModel.Properties.Tw_tee /= 2.54;
             _shearConnectionsModel.Properties.Bf_tee /= 2.54;

@@ -7,7 +7,6 @@ using Steel;
 
 using CustomMessageBox;
 using Combinations;
-using Printing;
 using AboutBox;
 using ShearConnectionsManager;
 using ShearConnectionsManager.Models;

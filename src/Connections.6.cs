@@ -278,7 +278,7 @@ namespace Connections
         /// exactly the order SaveFile writes them, so adding, removing or reordering a field must
         /// be done in both methods together. Only IOException is handled here. A line that fails to
         /// parse raises FormatException, and a missing line (ReadLine gives null) raises
-        /// ArgumentNullException; both reach the caller. double.Parse and int.Parse use the current
+        /// ArgumentNullException; both reach the caller. double.Parse uses the current
         /// culture, as WriteLine did when writing.
         /// </summary>
         private void OpenFile()
@@ -302,8 +302,7 @@ namespace Connections
                 _shearConnectionsModel.Materials.BeamEs = double.Parse(asdReader.ReadLine());
                 _shearConnectionsModel.Materials.AngleFy = double.Parse(asdReader.ReadLine());
                 _shearConnectionsModel.Calculations.WeldSize = double.Parse(asdReader.ReadLine());
-                // ElectrodeStrength is read as an int, so this line must hold a whole number.
-                _shearConnectionsModel.Materials.ElectrodeStrength = int.Parse(asdReader.ReadLine());
+                _shearConnectionsModel.Materials.ElectrodeStrength = double.Parse(asdReader.ReadLine());
                 // The reader is closed before the calculation runs, so the file is free to be
                 // overwritten by a later SaveUndo.
                 asdReader.Close();

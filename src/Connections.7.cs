@@ -242,9 +242,14 @@ namespace Connections {
             // The first refresh outside load mode, after all controls match the model.
             Refreshing(true);
 
-            // remove the Close button from the printpreview -- it introduces a bug
-            ((System.Windows.Forms.ToolStrip)dlgPrintPreview.Controls[1]).Items.RemoveAt(0);
-            ((System.Windows.Forms.ToolStrip)dlgPrintPreview1.Controls[1]).Items.RemoveAt(0);
+            // The redo file holds the design as loaded, so that the first Undo returns to it.
+            filename = fileredo;
+            SaveFile();
+
+            // remove the Print button from the print previews, so that printing from a preview
+            // cannot bypass the Demo check
+            ((System.Windows.Forms.ToolBar)dlgPrintPreview.Controls[0]).Buttons.RemoveAt(0);
+            ((System.Windows.Forms.ToolBar)dlgPrintPreview1.Controls[0]).Buttons.RemoveAt(0);
         }
 
         /// <summary>

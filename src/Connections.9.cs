@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using PrintPreview;
 using CoreModel;
-using UnitsNet.Units;
-using ConnectionsInCS;
 using ShearConnectionsManager.Models;
 using ShearConnectionsManager.Services;
 
@@ -145,11 +142,13 @@ namespace Connections
                         }
                         else
                         {
-                            // For HSS beams only the three dimensions are rescaled. Ix_HSS,
-                            // Sx_HSS, Zx_HSS and Rx_HSS keep their database values.
+                            // For HSS beams, as for W beams, Sx_HSS and Zx_HSS are not rescaled,
+                            // Ix_HSS is multiplied by 100 and the lengths and Rx_HSS are divided by 10.
                             _beamShapeHSS.B_HSS_beam = _shearConnectionsModel.Properties.b_HSS_beam = _shearConnectionsModel.Properties.b_HSS_beam / 10;
                             _beamShapeHSS.Ht_HSS_beam = _shearConnectionsModel.Properties.Ht_HSS_beam = _shearConnectionsModel.Properties.Ht_HSS_beam / 10;
                             _beamShapeHSS.T_HSS_beam = _shearConnectionsModel.Properties.t_HSS_beam = _shearConnectionsModel.Properties.t_HSS_beam / 10;
+                            _beamShapeHSS.Ix_HSS = _shearConnectionsModel.Properties.Ix_HSS = _shearConnectionsModel.Properties.Ix_HSS * 100;
+                            _beamShapeHSS.Rx_HSS = _shearConnectionsModel.Properties.Rx_HSS = _shearConnectionsModel.Properties.Rx_HSS / 10;
                         }
                     }
                     else if (type == "support")
@@ -458,14 +457,12 @@ namespace Connections
                 _shearConnectionsModel.CriteriaVariables.NeglectWeldEccBeamSinglePlate = criteria.neglectWeldEccBeamSinglePlate;
                 _shearConnectionsModel.CriteriaVariables.NeglectWeldEccBeamTee = criteria.neglectWeldEccBeamTee;
 
-                // SaveInitial runs after the eccentricity flags are copied but before the steel
-                // code and combinations code are. At that point the model still holds the previous
-                // two codes.
-                if (criteria.saveDefault == "y")
-                    SaveInitial();
-
                 _shearConnectionsModel.CriteriaVariables.SteelCode = criteria.steelCode;
                 _shearConnectionsModel.CriteriaVariables.CombinationsCode = criteria.combinationsCode;
+
+                // SaveInitial runs after every criterion, the two codes included, is copied.
+                if (criteria.saveDefault == "y")
+                    SaveInitial();
                 // Combinations depend on the combinations code, so they are reloaded after it is
                 // copied.
                 _calculationsService.LoadCombinations(_shearConnectionsModel);

@@ -22,6 +22,63 @@ namespace Connections
             get { return calculationResult; }
             set { calculationResult = value; }
         }
+
+        private readonly CalculationsService _calculationsService;
+        private readonly CondensedService _condensedService;
+        private readonly DetailedService _detailedService;
+        private readonly GraphServices _graphServices;
+        private readonly CondensedReportService _condensedReportService;
+        private readonly DetailedReportService _detailedReportService;
+
+        private CalculationResult calculationResult;
+        private Steel.Default initial;
+        /// <summary>
+        /// "y" while the form sets its own controls, so their handlers do not recalculate.
+        /// </summary>
+        private string loadEvent = "y";
+        private string textInControl;
+        private int page;
+        private int currentDPI;
+        private int endCoord;
+        private int detailedLength;
+        private double phi_Rn_Min;
+        private double controllingPhi;
+        private double controllingOmega;
+        private double controllingRn;
+        private string controllingLimitState;
+        private string filename;
+        private string fileundo;
+        private string fileredo;
+        private string fileInitial;
+        private string fileTwuX;
+
+        public Connections()
+        {
+            InitializeComponent();
+
+            _shearConnectionsModel = new ShearConnectionsModel();
+            _supportShapeW = new SupportShapeW();
+            _supportShapeHSS = new SupportShapeHSS();
+            _beamShapeW = new BeamShapeW();
+            _beamShapeHSS = new BeamShapeHSS();
+            _calculationsService = new CalculationsService();
+            _condensedService = new CondensedService();
+            _detailedService = new DetailedService();
+            _graphServices = new GraphServices();
+            _condensedReportService = new CondensedReportService();
+            _detailedReportService = new DetailedReportService();
+            initial = new Steel.Default();
+
+            using (System.Drawing.Graphics graphics = CreateGraphics())
+                currentDPI = (int)graphics.DpiX;
+
+            string folder = System.IO.Path.Combine(direc, "Shear Connection Design");
+            System.IO.Directory.CreateDirectory(folder);
+            fileundo = System.IO.Path.Combine(folder, "Connections.undo");
+            fileredo = System.IO.Path.Combine(folder, "Connections.redo");
+            fileInitial = System.IO.Path.Combine(folder, "Connections.ini");
+            fileTwuX = System.IO.Path.Combine(appPath, "twux.exe");
+        }
    
         #region Refreshing()
         private void Refreshing(bool ConvertUnit = true)
