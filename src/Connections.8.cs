@@ -995,6 +995,11 @@ namespace Connections
                 Condensed();
                 Detailed();
                 Render();
+                // The undo files hold the design in the old units: the redo file takes it in the
+                // new ones, and the step before it cannot be undone.
+                filename = fileredo;
+                SaveFile();
+                undoToolStripMenuItem.Enabled = undoToolStripButton.Enabled = false;
             }
         }
         
