@@ -388,8 +388,8 @@ namespace ShearConnectionsManager.Services
                 || (beamB ? xNear <= t : wBeam <= setback) ? 1 : 0;
             c.BeamSetbackCheck = setback < 0 || (beamB && xNear - setback < minEdge - tol) ? 1 : 0;
             c.ConnectorLengthCheck = L < tBeam / 2 - tol || L > db - (copeT ? dct : kdes) - (copeB ? dcb : kdes) + tol ? 1 : 0;
-            c.BeamTopCopeCheck = dTop < (copeT ? dct : kdes) - tol || dct >= db / 2 ? 1 : 0;
-            c.BeamBottomCopeCheck = dBot < (copeB ? dcb : kdes) - tol || dcb >= db / 2 ? 1 : 0;
+            c.BeamTopCopeCheck = dTop < (copeT ? dct : kdes) - tol || dct > db / 2 + tol ? 1 : 0;
+            c.BeamBottomCopeCheck = dBot < (copeB ? dcb : kdes) - tol || dcb > db / 2 + tol ? 1 : 0;
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace ShearConnectionsManager.Services
 
         /// <summary>
         /// The sheet's rows; BreakY is where the second printed page begins (the combined loads).
-        /// At most about 830 tall with pre-combined loads and 1070 with 13 combinations, within
+        /// At most about 930 tall with pre-combined loads and 1150 with 13 combinations, within
         /// the 1000 and 1300 scroll heights the form sets.
         /// </summary>
         internal static Sheet Build(ShearConnectionsModel m, out LimitState controlling)

@@ -88,10 +88,9 @@ namespace ShearConnectionsManager.Services
             }
 
             /// <summary>
-            /// A side of the connector: its name, thickness, the number of legs with n bolts on
-            /// each bolt line (nc), its bolt lines (cols), and its bolts' nb ns. A double angle's
-            /// beam-side bolts are in double shear; a tee's flange has a bolt line each side of
-            /// the stem.
+            /// A side of the connector: its name, thickness, the number of plies its bolts pass
+            /// (nc) and its bolt lines (cols); nb ns = nc × cols × n. A double angle's beam-side
+            /// bolts are in double shear; a tee's flange has a bolt line each side of the stem.
             /// </summary>
             private void Side(bool beam, out string name, out double t, out int nc, out int cols)
             {
@@ -230,83 +229,6 @@ namespace ShearConnectionsManager.Services
                             }
                         return r;
                     case "beamYield":
-                    case "hssYield": return new[] { "J4.2(a)", "", "Shear yielding of the gross section, 0.66 Fy Ag" };
-                    case "connRupture":
-                    case "beamRupture":
-                    case "hssRupture": return new[] { "J4.2(b)", "", "Shear rupture of the net section, 0.60 Fu An" };
-                    case "hssPunch": return new[] { "Ch. K", "", "Punching shear of the HSS wall" };
-                    case "plateBuckling": return new[] { "Manual Part 10", "", "Flexural local buckling of the plate" };
-                    default: return new[] { "Manual Part 9", "", "Flexure of the coped beam at the cope" };
-                }
-            }
-
-            /// <summary>The AISC equations with their values; the recomputed Rn, or NaN if none.</summary>
-            private double Equations(LimitState st)
-            {
-                Geometry g = m.Geometry;
-                SectionProperties p = m.Properties;
-                Materials mt = m.Materials;
-                bool[] bolted = { cc == "B-B" || cc == "B-W", cc == "B-B" || cc == "W-B" };
-                bool hssBeam = g.BeamType == "HSS-Beam", copeT = g.BeamIsCopedTop == "y", copeB = g.BeamIsCopedBottom == "y";
-                string name, sup = g.SupportType ?? "";
-                double t, r = double.MaxValue;
-                int nc, cols;
-                double db = hssBeam ? p.Ht_HSS_beam : p.Depth, tw = hssBeam ? p.t_HSS_beam : p.Tw, dct = copeT ? g.CopeHeightTop : 0, ho = db - dct - (copeB ? g.CopeHeightBottom : 0);
-                double dTop = db / 2 + x.Ecc - x.L / 2, e = x.WBeam - x.Leh - x.Sh / 2, tH = p.t_HSS_support;
-                switch (st.Key)
-                {
-                    case "bolt":
-                        T($"Fnv = {N(fnv)} {ksi} ({mt.BoltMaterial}, threads {(x.Excluded ? "excluded" : "included")}),  Ab = π d² / 4 = π × {N(x.D)}² / 4 = {F(ab, "F3")} {area}");
-                        T($"rn = Fnv Ab = {N(fnv)} × {F(ab, "F3")} = {F(rnBolt, "F2")} {kip} per bolt and shear plane");
-                        for (int i = 0; i < 2; i++)
-                            if (bolted[i])
-                            {
-                                Side(i == 1, out name, out t, out nc, out cols);
-                                double rs = i == 0 ? c.Rn_boltRuptureSupport_Min : c.Rn_boltRuptureBeam_Min;
-                                T($"{name}: Rn = C rn = {F(Finite(rs / rnBolt), "F2")} × {F(rnBolt, "F2")} = {F(rs)} {kip}   (nb ns = {nc * cols * rows}, C: eccentric group)");
-                            }
-                        if (bolted[0] && bolted[1])
-                            T($"Rn = the smaller side = {F(st.Rn)} {kip}");
-                        return double.NaN;
-                    case "connBearing":
-                        BearingHead(x.Fu);
-                        for (int i = 0; i < 2; i++)
-                            if (bolted[i])
-                            {
-                                Side(i == 1, out name, out t, out nc, out cols);
-                                r = Math.Min(r, Bearing(name, t, x.Fu, nc * cols, x.Lev - x.Dh / 2, Eta(i == 1), 1));
-                            }
-                        return r;
-                    case "supBearing":
-                        Side(false, out name, out t, out nc, out cols);
-                        BearingHead(mt.SupportFu);
-                        return Bearing(sup, sup.StartsWith("HSS") ? tH : sup == "Column-Flange" ? p.Tf_support : p.Tw_support, mt.SupportFu, nc, double.PositiveInfinity, Eta(false), g.ConnOtherSideSupport == "y" ? 2 : 1);
-                    case "beamBearing":
-                        BearingHead(mt.BeamFu);
-                        return Bearing("Beam web", tw, mt.BeamFu, x.Cols, dTop + x.Lev - dct - x.Dh / 2, Eta(true), 1);
-                    case "connYield":
-                        Side(true, out name, out t, out nc, out cols);
-                        if (g.ConnectionType == "Tee")
-                            t = Math.Min(t, 2 * p.Tf_tee);
-                        return Shear(true, $"Agv = {nc} × {N(t)} × {N(x.L)}", nc * t * x.L, x.Fy);
-                    case "connRupture":
-                    case "connBlock":
-                        // each bolted side; a side like the one before it is not repeated
-                        for (int i = 0; i < 2; i++)
-                            if (bolted[i])
-                            {
-                                Side(i == 1, out name, out t, out nc, out cols);
-                                string key = $"{t} {nc} {cols}", other;
-                                Side(i == 0, out other, out t, out nc, out cols);
-                                bool differ = bolted[1 - i] && key != $"{t} {nc} {cols}";
-                                Side(i == 1, out name, out t, out nc, out cols);
-                                if (key != last)
-                                    r = Math.Min(r, st.Key == "connBlock" ? Block(differ ? name + ": " : "", t, nc, x.L - x.Lev, x.Leh + (cols - 1) * x.Sh, cols, x.Fy, x.Fu, 1)
-                                        : Shear(false, (differ ? name + ": " : "") + $"Anv = {nc} × {N(t)} × ({N(x.L)} − {rows} × {N(x.Dn)})", nc * t * (x.L - rows * x.Dn), x.Fu));
-                                last = key;
-                            }
-                        return r;
-                    case "beamYield":
                         T($"h = d − dct − dcb = {N(ho)} {len}  (beam coped at both flanges)");
                         return Shear(true, $"Agv = {N(tw)} × {N(ho)}", tw * ho, mt.BeamFy);
                     case "beamRupture":
@@ -323,7 +245,11 @@ namespace ShearConnectionsManager.Services
                         return Flexure(st.Key == "copeBuckling", ho, cope, tw, mt.BeamFy, snet, cope + g.BeamSetback, "c + setback");
                     case "plateBuckling":
                         if (!bolted[1])
+                        {
+                            T("Rn = Fcr Snet / e, Snet = tp L² / 6, Fcr = Q Fy (h = L, c = e), e to the beam weld group");
+                            T($"tp = {N(g.PlateThickness)}, L = {N(x.L)} {len}, Fy = {N(x.Fy)} {ksi}");
                             break;
+                        }
                         double sp = g.PlateThickness * x.L * x.L / 6;
                         T($"Snet = tp L² / 6 = {N(g.PlateThickness)} × {N(x.L)}² / 6 = {F(sp, "F2")} {m.UnitsVariables.In3}");
                         return Flexure(true, x.L, e, g.PlateThickness, x.Fy, sp, e, "W − Leh − sh/2");
@@ -336,14 +262,17 @@ namespace ShearConnectionsManager.Services
                         break;
                     case "hssPunch":
                         if (!bolted[1])
+                        {
+                            T($"Rn = 0.60 Fu t L² / (5 e), e to the beam weld group;  Fu = {N(mt.SupportFu)} {ksi}, t = {N(tH)}, L = {N(x.L)} {len}");
                             break;
+                        }
                         r = Finite(0.6 * mt.SupportFu * tH * x.L * x.L / (5 * e)) * ff;
                         T($"Rn = 0.60 Fu t L² / (5 e),  e = W − Leh − sh/2 = {N(e)} {len}");
                         T($"Rn = 0.60 × {N(mt.SupportFu)} × {N(tH)} × {N(x.L)}² / (5 × {N(e)}) = {F(r)} {kip}");
                         return r;
                     default:
                         T("HSS front wall in shear on both sides of the through plate");
-                        return Shear(st.Key == "hssYield", $"A = 2 × {N(tH)} × {N(x.L)}", 2 * tH * x.L, st.Key == "hssYield" ? mt.SupportFy : mt.SupportFu);
+                        return Shear(st.Key == "hssYield", $"{(st.Key == "hssYield" ? "Agv" : "Anv")} = 2 × {N(tH)} × {N(x.L)}", 2 * tH * x.L, st.Key == "hssYield" ? mt.SupportFy : mt.SupportFu);
                 }
                 return double.NaN;
             }
@@ -399,8 +328,11 @@ namespace ShearConnectionsManager.Services
                 double l = h * Math.Sqrt(Math.Max(fy / sf, 0)) / (10 * Math.Max(t, 1e-9) * Math.Sqrt(475 + 280 * Math.Pow(h / Math.Max(cl, 1e-9), 2)));
                 double q = buckling ? Finite(l <= 0.7 ? 1 : l <= 1.41 ? 1.34 - 0.486 * l : 1.3 / (l * l)) : 1, r = Finite(q * fy * snet / e) * ff;
                 if (buckling)
-                    T($"λ = h √Fy / (10 t √(475 + 280 (h/c)²)) = {F(l, "F3")} (h = {N(h)}, c = {N(cl)} {len}),  Q = {F(q, "F3")},  Fcr = Q Fy = {N(q * fy)} {ksi}");
-                T($"e = {eText} = {N(e)} {len};   Rn = {(buckling ? "Fcr" : "Fy")} Snet / e = {N(q * fy)} × {F(snet, "F2")} / {N(e)} = {F(r)} {kip}");
+                {
+                    T($"λ = h √Fy / (10 t √(475 + 280 (h/c)²)) = {F(l, "F3")},  h = {N(h)}, c = {N(cl)} {len}");
+                    T($"Q = {F(q, "F3")},  Fcr = Q Fy = {F(q * fy)} {ksi}");
+                }
+                T($"e = {eText} = {N(e)} {len};   Rn = {(buckling ? "Fcr" : "Fy")} Snet / e = {F(q * fy)} × {F(snet, "F2")} / {N(e)} = {F(r)} {kip}");
                 return r;
             }
 

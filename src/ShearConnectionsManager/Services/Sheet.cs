@@ -27,7 +27,7 @@ namespace ShearConnectionsManager.Services
 
         internal sealed class Row
         {
-            public int Y, H;
+            public int Y, H, Top = 2;
             public bool Head;
             public Cell[] Cells;
         }
@@ -70,9 +70,9 @@ namespace ShearConnectionsManager.Services
         {
             var cells = new List<Cell> { C(text, 10, Style.Head) };
             cells.AddRange(more);
-            Add(8, C("", 0));
-            Add(24, cells.ToArray());
+            Add(32, cells.ToArray());
             Rows[Rows.Count - 1].Head = true;
+            Rows[Rows.Count - 1].Top = 10;
         }
 
         public void Text(string text, float x = 30, Style style = Style.Text)
@@ -110,7 +110,7 @@ namespace ShearConnectionsManager.Services
                     foreach (Cell c in r.Cells)
                     {
                         format.Alignment = c.Align;
-                        g.DrawString(c.Text ?? "", c.Style == Style.Title ? title : c.Style == Style.Head || c.Style == Style.Ng ? bold : text, brushes[(int)c.Style], dx + c.X, y + 2, format);
+                        g.DrawString(c.Text ?? "", c.Style == Style.Title ? title : c.Style == Style.Head || c.Style == Style.Ng ? bold : text, brushes[(int)c.Style], dx + c.X, y + r.Top, format);
                     }
                 }
             }
@@ -127,9 +127,8 @@ namespace ShearConnectionsManager.Services
                 return Height;
             foreach (Row r in Rows)
             {
-                int y = r.Y - 8;
-                if (r.Head && y > target - 150 && y < target + 100 && (head < 0 || Math.Abs(y - target) < Math.Abs(head - target)))
-                    head = y;
+                if (r.Head && r.Y > target - 150 && r.Y < target + 100 && (head < 0 || Math.Abs(r.Y - target) < Math.Abs(head - target)))
+                    head = r.Y;
                 if (r.Y <= target)
                     plain = r.Y;
             }
