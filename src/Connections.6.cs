@@ -310,8 +310,12 @@ namespace Connections
                 // Estabish connection values
                 _calculationsService.Calcs(_shearConnectionsModel);
                 
-                // Update the input values
+                // Update the input values and redraw the results, as Refreshing does
                 UpdateInput(false);
+                UpdateOutput();
+                Condensed();
+                Detailed();
+                Render();
             }
             catch
             (IOException exc)

@@ -51,7 +51,7 @@ namespace Connections.Tests
         [Theory]
         [InlineData("us", "W16X31", 15.9, 375, "W10X54", 10.1, "WT6X13", 6.11)]
         [InlineData("si", "W410X46.1", 40.4, 15600, "W250X80", 25.7, "WT155X19.3", 15.5)]
-        public void BeamSupportAndTeeArePickedFromTheSectionDatabase(string units, string beam, double d, double ix, string support, double supportD, string tee, double teeD)
+        public void BeamSupportAndTeePickedFromTheDatabase(string units, string beam, double d, double ix, string support, double supportD, string tee, double teeD)
         {
             Connections form = Open(units);
             SectionProperties p = form.Model().Properties;
@@ -103,7 +103,7 @@ namespace Connections.Tests
         }
 
         [Fact]
-        public void DesignCriteriaSavedAsDefaultAreReadByTheNextNewDesign()
+        public void CriteriaSavedAsDefaultAreReadByTheNextDesign()
         {
             Connections form = FormHarness.Open();
             try
@@ -176,7 +176,7 @@ namespace Connections.Tests
             form.Call("Convert" + from + "to" + to);
             double[] there = read();
             form.Call("Convert" + to + "to" + from);
-            // All changes on the way there but lengths, cm in SI and metric.
+            // All but lengths (cm in SI and metric) change.
             bool cm = from != "US" && to != "US";
             Assert.Equal(values.Select(v => !cm || v.o is Materials || v.o is Loads).Concat(Enumerable.Repeat(true, 18)), before.Select((v, i) => there[i] != v));
             Assert.Equal(before.Select(v => Math.Round(v, 9)), read().Select(v => Math.Round(v, 9)));
@@ -184,20 +184,21 @@ namespace Connections.Tests
         }
 
         [Fact]
-        public void UndoThenRedoRestoreTheFileAndPasteMovesOne()
+        public void UndoThenRedoAndCopyPaste()
         {
             Connections form = Open("si");
             Geometry g = form.Model().Geometry;
             var values = new object[] { g, form.Model().Materials }.SelectMany(o => o.GetType().GetProperties().Where(p => p.PropertyType == typeof(double)).Select(p => new { o, p })).ToList();
             Func<double[]> read = () => values.Select(v => Math.Round((double)v.p.GetValue(v.o), 9)).ToArray();
-            double[] loaded = read();
+            double[] loaded = read(), phi = { form.Get<double>("phi_Rn_Min") };
             values.ForEach(v => v.p.SetValue(v.o, (double)v.p.GetValue(v.o) + 1.5));
             form.Call("SaveUndo");
             Click(form, "undoToolStripMenuItem");
-            // The undo file keeps 16 of them.
+            // The file keeps 16.
             Assert.Equal(16, read().Where((v, i) => v == loaded[i]).Count());
             Click(form, "redoToolStripButton");
             Assert.Equal(loaded.Select(v => Math.Round(v + 1.5, 9)), read());
+            Assert.NotEqual(phi[0], form.Get<double>("phi_Rn_Min"));
             form.ActiveControl = form.Get<TextBox>("textBoxAngleLegOnSupportDim");
             Click(form, "copyToolStripMenuItem");
             form.ActiveControl = form.Get<TextBox>("textBoxAngleLegOnBeamDim");
@@ -231,7 +232,6 @@ namespace Connections.Tests
             string folder = Path.GetDirectoryName(typeof(Connections).Assembly.Location), shown = null, updater = null;
             typeof(Connections).GetField("appPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, folder);
             Connections form = FormHarness.Open(new CalculationResult { first = "y", unitsGlobal = "us", companyName = "Acme", key = "K-1", version = "6.0" });
-            // No help viewer: Mono says so.
             Answer(d => { shown += d is AboutBox.About a ? a.companyName + a.License + a.version : d.GetType().Name; return DialogResult.OK; },
                 () => { Click(form, "aboutToolStripMenuItem"); Click(form, "helpToolStripButton"); });
             Assert.Equal("AcmeK-16.0MessageBoxForm", shown);
