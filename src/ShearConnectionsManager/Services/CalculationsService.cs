@@ -123,7 +123,7 @@ namespace ShearConnectionsManager.Services
             // (d + 6 mm) for the sizes offered.
             bool metric, weldMm;
             double d = Size(m.BoltDiameterString, 0.75, out metric), w = Size(m.WeldSizeString, 0.25, out weldMm);
-            double dh = d + (metric ? (d * 25.4 < 23.5 ? 2 : 3) / 25.4 : 1 / 16.0), dn = dh + 1 / 16.0, Ab = Math.PI * d * d / 4;
+            double dh = d + (metric ? (d * 25.4 < 23.5 ? 2 : 3) / 25.4 : (d < 0.99 ? 1 / 16.0 : 1 / 8.0)), dn = dh + 1 / 16.0, Ab = Math.PI * d * d / 4;
             double minEdge = d + (metric ? 6 / 25.4 : 0.25);
             c.Factor254 = kL;
             if (c.Fastener == null)
