@@ -555,17 +555,10 @@ namespace ShearConnectionsManager.Services
         /// </summary>
         private static double Size(string text, double fallback, out bool metric)
         {
-            string v = (text ?? "").Replace("\"", "").Trim();
-            metric = v.StartsWith("M") || v.EndsWith("mm");
-            v = v.Trim('M', 'm', ' ');
-            string[] f = v.Split('/');
-            double a, b = 1;
-            if (!double.TryParse(f[0], NumberStyles.Float, Inv, out a) || (f.Length > 1 && !double.TryParse(f[1], NumberStyles.Float, Inv, out b)) || a <= 0 || b <= 0)
-            {
-                metric = false;
-                return fallback;
-            }
-            return a / b / (metric ? 25.4 : 1);
+            double inches = LimitStates.Inches(text);
+            string v = (text ?? "").Trim();
+            metric = inches > 0 && (v.StartsWith("M") || v.EndsWith("mm"));
+            return inches > 0 ? inches : fallback;
         }
 
         private static double At(double[] values, int i)

@@ -84,13 +84,6 @@ namespace ShearConnectionsManager.Services
             return canvas.Image;
         }
 
-        /// <summary>Reads [i, s] of a result table: 0 when the table is missing or too small or the value not finite.</summary>
-        private static double At(double[,] table, int i, int s)
-        {
-            double v = table != null && i < table.GetLength(0) && s < table.GetLength(1) ? table[i, s] : 0;
-            return double.IsNaN(v) || double.IsInfinity(v) ? 0 : v;
-        }
-
         /// <summary>
         /// The connection read once from the model, and the views drawn from it: x from the support
         /// face along the beam, y down from the beam's top, z across from the beam's centreline
@@ -99,7 +92,7 @@ namespace ShearConnectionsManager.Services
         private sealed class Joint
         {
             private readonly ShearConnectionsModel M;
-            private readonly string Type, Support, Unit, Connector;
+            private readonly string Type, Support, Unit;
             private readonly bool HssBeam, Girder, BoltSup, BoltBeam, Through;
             // Beam: depth, flange (HSS: wall) and web thickness, flange (tube) width, half the width the connector bears on, copes, setback
             private readonly double D, Tf, Tw, Bf, Hw, CtL, CtH, CbL, CbH, Gap;
@@ -148,7 +141,6 @@ namespace ShearConnectionsManager.Services
                 Back = Support == "Column-Web" || Support == "Beam-Web" ? (Stw + Sb) / 2 : Support == "HSS-Beam" ? Sb : Sd;
 
                 bool plate = Type == "Single-Plate", tee = Type == "Tee";
-                Connector = string.IsNullOrEmpty(c.Connector) ? (plate ? "Plate" : tee ? "Tee" : "Angle") : c.Connector;
                 Wb = Len(plate ? g.PlateWidth : tee ? p.Depth_tee : g.AngleLegOnBeamDim);
                 Ws = plate ? 0 : Len(tee ? p.Bf_tee : g.AngleLegOnSupportDim);
                 T = Len(plate ? g.PlateThickness : tee ? p.Tw_tee : g.AngleThickness);
@@ -166,9 +158,9 @@ namespace ShearConnectionsManager.Services
                 S = Len(g.BoltVerticalSpacing);
                 Sh = Len(g.BoltHorSpacing);
                 L = Rows > 0 ? 2 * Lev + (Rows - 1) * S : Len(plate ? g.PlateLengthWelded : tee ? g.TeeLengthWelded : g.AngleLengthWelded);
-                Db = c.BoltDiameter > 0 && c.BoltDiameter < 1e4 ? c.BoltDiameter : Size(m.Materials?.BoltDiameterString, inch);
+                Db = c.BoltDiameter > 0 && c.BoltDiameter < 1e4 ? c.BoltDiameter : Len(LimitStates.Inches(m.Materials?.BoltDiameterString) * inch);
                 Hole = Db + inch / 16;
-                W = c.WeldSize > 0 && c.WeldSize < 1e4 ? c.WeldSize : Size(m.Materials?.WeldSizeString, inch);
+                W = c.WeldSize > 0 && c.WeldSize < 1e4 ? c.WeldSize : Len(LimitStates.Inches(m.Materials?.WeldSizeString) * inch);
                 A = Math.Min(Len(g.WeldBeamTop_a), Wb);
                 B = Math.Min(Len(g.WeldBeamBottom_b), Wb);
                 Kw = Math.Min(Len(g.WeldSupportBottom_k), Math.Max(Ws, T));
@@ -382,22 +374,13 @@ namespace ShearConnectionsManager.Services
             {
                 Calculations k = M.Calculations ?? new Calculations();
                 int ci = Math.Max(0, Math.Min(k.P_MaxIndex, 13)), si = Math.Max(0, Math.Min(k.StepIndex, 11));
-                string[] names = { "Bolt Shear Rupture", "{0} Bearing at Bolt Holes", "{0} Shear Yielding", "{0} Shear Rupture", "{0} Block Shear",
-                    "Plate Flexural Local Buckling", "Support Bearing at Bolt Holes", "Beam Bearing at Bolt Holes", "Beam Web Shear Yielding",
-                    "Beam Web Shear Rupture", "Beam Web Block Shear", "Coped Beam Flexural Local Buckling", "Coped Beam Flexural Yielding",
-                    "Weld Shear at Support", "Weld Shear at Beam Web", "Punching Shear at HSS Column", "Shear Yielding at HSS Column", "Shear Rupture at HSS Column" };
-                double[][,] ratios = { k.Ratio_boltRupture, k.Ratio_connectorHoleBearing, k.Ratio_connectorShearYielding, k.Ratio_connectorShearRupture,
-                    k.Ratio_connectorBlockShear, k.Ratio_plateFlexuralLocalBuckling, k.Ratio_supportHoleBearing, k.Ratio_beamHoleBearing,
-                    k.Ratio_beamShearYielding, k.Ratio_beamShearRupture, k.Ratio_beamBlockShear, k.Ratio_beamFlexuralLocalBuckling,
-                    k.Ratio_beamFlexuralYielding, k.Ratio_weldShearSupport, k.Ratio_weldShearBeam, k.Ratio_HSS_PunchingShear,
-                    k.Ratio_HSS_ShearYielding, k.Ratio_HSS_ShearRupture };
                 string state = "-";
-                double ratio = 0, demand = At(k.P, ci, si);
-                for (int i = 0; i < names.Length; i++)
-                    if (At(ratios[i], ci, si) > ratio)
+                double ratio = 0, demand = LimitStates.At(k.P, ci, si);
+                foreach (LimitState st in LimitStates.Applicable(M))
+                    if (LimitStates.At(st.Ratios, ci, si) > ratio)
                     {
-                        ratio = At(ratios[i], ci, si);
-                        state = string.Format(names[i], Connector);
+                        ratio = LimitStates.At(st.Ratios, ci, si);
+                        state = st.Name;
                     }
                 bool known = strength > 1e-9 && strength < 1e12, lrfd = M.Loads?.DesignMethod == "LRFD";
                 if (known)
@@ -477,16 +460,6 @@ namespace ShearConnectionsManager.Services
             private static double Len(double v)
             {
                 return double.IsNaN(v) || v < 0 ? 0 : Math.Min(v, 1e4);
-            }
-
-            /// <summary>A size from the bolt or weld list ("3/4\"", "M20", "6 mm") in the current length unit.</summary>
-            private static double Size(string text, double inch)
-            {
-                string[] f = (text ?? "").Replace("\"", "").Replace("mm", "").Replace("M", "").Split('/');
-                double a, b = 1;
-                bool read = double.TryParse(f[0], NumberStyles.Float, CultureInfo.InvariantCulture, out a)
-                    && (f.Length < 2 || double.TryParse(f[1], NumberStyles.Float, CultureInfo.InvariantCulture, out b));
-                return read && b > 0 ? Len((text.Contains("M") || text.Contains("mm") ? a / 25.4 : a / b) * inch) : 0;
             }
         }
 
