@@ -50,9 +50,9 @@ namespace Connections
 
         private void textBoxPlateLengthWelded_Leave(object sender, EventArgs e)
         {
-            // An empty box is never recalculated. The message is shown and focus is pulled back,
-            // so the user cannot leave until something is typed.
-            if (textBoxPlateLengthWelded.Text != "")
+            // An empty or non-numeric box is never recalculated. The message is shown and focus is
+            // pulled back, so the user cannot leave until a number is typed.
+            if (IsValidNumber(textBoxPlateLengthWelded.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -89,7 +89,7 @@ namespace Connections
 
         private void textBoxPlateHorEdge_Leave(object sender, EventArgs e)
         {
-            if (textBoxPlateHorEdge.Text != "")
+            if (IsValidNumber(textBoxPlateHorEdge.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -125,7 +125,7 @@ namespace Connections
 
         private void textBoxPlateVerticalEdge_Leave(object sender, EventArgs e)
         {
-            if (textBoxPlateVerticalEdge.Text != "")
+            if (IsValidNumber(textBoxPlateVerticalEdge.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -229,7 +229,7 @@ namespace Connections
 
         private void textBoxTeeEccentricity_Leave(object sender, EventArgs e)
         {
-            if (textBoxTeeEccentricity.Text != "")
+            if (IsValidNumber(textBoxTeeEccentricity.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -265,7 +265,7 @@ namespace Connections
 
         private void textBoxTeeLengthWelded_Leave(object sender, EventArgs e)
         {
-            if (textBoxTeeLengthWelded.Text != "")
+            if (IsValidNumber(textBoxTeeLengthWelded.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -301,7 +301,7 @@ namespace Connections
 
         private void textBoxTeeHorizontalEdge_Leave(object sender, EventArgs e)
         {
-            if (textBoxTeeHorizontalEdge.Text != "")
+            if (IsValidNumber(textBoxTeeHorizontalEdge.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -337,7 +337,7 @@ namespace Connections
 
         private void textBoxTeeVerticalEdge_Leave(object sender, EventArgs e)
         {
-            if (textBoxTeeVerticalEdge.Text != "")
+            if (IsValidNumber(textBoxTeeVerticalEdge.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -531,7 +531,7 @@ namespace Connections
         /// </summary>
         private void textBoxSupportFy_Leave(object sender, EventArgs e)
         {
-            if (textBoxSupportFy.Text != "")
+            if (IsValidNumber(textBoxSupportFy.Text))
             {
                 double num;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -556,7 +556,7 @@ namespace Connections
 
         private void textBoxSupportFu_Leave(object sender, EventArgs e)
         {
-            if (textBoxSupportFu.Text != "")
+            if (IsValidNumber(textBoxSupportFu.Text))
             {
                 double num;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -669,7 +669,7 @@ namespace Connections
 
         private void textBoxPlateFy_Leave(object sender, EventArgs e)
         {
-            if (textBoxPlateFy.Text != "")
+            if (IsValidNumber(textBoxPlateFy.Text))
             {
                 double num;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -692,7 +692,7 @@ namespace Connections
 
         private void textBoxPlateFu_Leave(object sender, EventArgs e)
         {
-            if (textBoxPlateFu.Text != "")
+            if (IsValidNumber(textBoxPlateFu.Text))
             {
                 double num;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -715,7 +715,7 @@ namespace Connections
 
         private void textBoxTeeFy_Leave(object sender, EventArgs e)
         {
-            if (textBoxTeeFy.Text != "")
+            if (IsValidNumber(textBoxTeeFy.Text))
             {
                 double num;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -738,7 +738,7 @@ namespace Connections
 
         private void textBoxTeeFu_Leave(object sender, EventArgs e)
         {
-            if (textBoxTeeFu.Text != "")
+            if (IsValidNumber(textBoxTeeFu.Text))
             {
                 double num;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")

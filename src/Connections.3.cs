@@ -1284,9 +1284,10 @@ namespace Connections
                     }
                 }
             }
-            // The Graphics objects, fonts, pen and StringFormats created here are never disposed,
-            // so each call leaves them for finalization.
             atAGlanceGraphics2.ResetTransform();
+            // The Graphics objects, fonts, pen, brush and StringFormats created here are released.
+            foreach (IDisposable resource in new IDisposable[] { atAGlanceGraphics1, atAGlanceGraphics2, atAGlanceGraphics3, smallFont, largeBoldFont, footnoteFont, wingdings, comboFont, pen, farFormat, centerFormat, redBrush })
+                resource.Dispose();
         }
     }
 }

@@ -148,9 +148,9 @@ namespace Connections
                     for (int j = 0; j < 6; j++)
                     {
                         // Zero service array
-                        _shearConnectionsModel.CombinationsVariables.ServiceFactors_UserDefined[j, j] = 0;
+                        _shearConnectionsModel.CombinationsVariables.ServiceFactors_UserDefined[i, j] = 0;
                         // Zero factored array
-                        _shearConnectionsModel.CombinationsVariables.FactoredFactors_UserDefined[j, j] = 0;
+                        _shearConnectionsModel.CombinationsVariables.FactoredFactors_UserDefined[i, j] = 0;
                     }
                 }
                 // Set F1 factor here
@@ -413,6 +413,7 @@ namespace Connections
             System.Drawing.Graphics panCond = panelCondensed.CreateGraphics();
             // Redraw graphic
             _condensedService.Condensed(_shearConnectionsModel, panCond, panelCondensed.AutoScrollPosition.X, panelCondensed.AutoScrollPosition.Y, currentDPI, ref controllingLimitState, ref phi_Rn_Min, ref controllingPhi, ref controllingOmega, ref controllingRn);
+            panCond.Dispose();
         }
 
         /// <summary>
@@ -425,6 +426,7 @@ namespace Connections
             System.Drawing.Graphics panDet = panelDetailed.CreateGraphics();
             
 			_detailedService.Detailed(_shearConnectionsModel, panDet, panelDetailed.AutoScrollPosition.X, panelDetailed.AutoScrollPosition.Y, currentDPI, ref endCoord, ref detailedLength, ref controllingLimitState, ref phi_Rn_Min, ref controllingPhi, ref controllingOmega, ref controllingRn);
+            panDet.Dispose();
             // Size Panel 3 for Scroll Bars
             panelDetailed.AutoScrollMinSize = new Size(560, detailedLength - 40);
         }
@@ -438,24 +440,24 @@ namespace Connections
             //************************ ELEVATION **************************
             // GraphImage4 - redraw graphic
             _shearConnectionsModel.GraphImages.GraphImage4 = _graphServices.Graph4(_shearConnectionsModel, currentDPI);
-            panelGraphElev.CreateGraphics().DrawImage(_shearConnectionsModel.GraphImages.GraphImage4, 0, 0, _shearConnectionsModel.GraphImages.GraphImage4.Width, _shearConnectionsModel.GraphImages.GraphImage4.Height);
+            using (System.Drawing.Graphics graphics = panelGraphElev.CreateGraphics()) graphics.DrawImage(_shearConnectionsModel.GraphImages.GraphImage4, 0, 0, _shearConnectionsModel.GraphImages.GraphImage4.Width, _shearConnectionsModel.GraphImages.GraphImage4.Height);
 
             //************************ SECTION B-B *************************
             // GraphImage5 - redraw graphic
             if (_shearConnectionsModel.Geometry.ConnectionType == "Single-Angle" || _shearConnectionsModel.Geometry.ConnectionType == "Double-Angle")
             {
                 _shearConnectionsModel.GraphImages.GraphImage5 = _graphServices.Graph5(_shearConnectionsModel, currentDPI);
-                panelGraphSection.CreateGraphics().DrawImage(_shearConnectionsModel.GraphImages.GraphImage5, 0, 0, _shearConnectionsModel.GraphImages.GraphImage5.Width, _shearConnectionsModel.GraphImages.GraphImage5.Height);
+                using (System.Drawing.Graphics graphics = panelGraphSection.CreateGraphics()) graphics.DrawImage(_shearConnectionsModel.GraphImages.GraphImage5, 0, 0, _shearConnectionsModel.GraphImages.GraphImage5.Width, _shearConnectionsModel.GraphImages.GraphImage5.Height);
             }
             else if (_shearConnectionsModel.Geometry.ConnectionType == "Tee")
             {
                 _shearConnectionsModel.GraphImages.GraphImage5 = _graphServices.Graph5a(_shearConnectionsModel, currentDPI);
-                panelGraphSection.CreateGraphics().DrawImage(_shearConnectionsModel.GraphImages.GraphImage5, 0, 0, _shearConnectionsModel.GraphImages.GraphImage5.Width, _shearConnectionsModel.GraphImages.GraphImage5.Height);
+                using (System.Drawing.Graphics graphics = panelGraphSection.CreateGraphics()) graphics.DrawImage(_shearConnectionsModel.GraphImages.GraphImage5, 0, 0, _shearConnectionsModel.GraphImages.GraphImage5.Width, _shearConnectionsModel.GraphImages.GraphImage5.Height);
             }
             else // Plate
             {
                 _shearConnectionsModel.GraphImages.GraphImage5 = _graphServices.Graph5b(_shearConnectionsModel, currentDPI);
-                panelGraphSection.CreateGraphics().DrawImage(_shearConnectionsModel.GraphImages.GraphImage5, 0, 0, _shearConnectionsModel.GraphImages.GraphImage5.Width, _shearConnectionsModel.GraphImages.GraphImage5.Height);
+                using (System.Drawing.Graphics graphics = panelGraphSection.CreateGraphics()) graphics.DrawImage(_shearConnectionsModel.GraphImages.GraphImage5, 0, 0, _shearConnectionsModel.GraphImages.GraphImage5.Width, _shearConnectionsModel.GraphImages.GraphImage5.Height);
             }
 
             //************************ SUPPORT TOP PLAN VIEW *************************
@@ -466,12 +468,12 @@ namespace Connections
                 labelTopView.Location = new Point(409, 542);
             else
                 labelTopView.Location = new Point(409, 567);
-            panelGraphPlan.CreateGraphics().DrawImage(_shearConnectionsModel.GraphImages.GraphImage6, 0, 0, _shearConnectionsModel.GraphImages.GraphImage6.Width, _shearConnectionsModel.GraphImages.GraphImage6.Height);
+            using (System.Drawing.Graphics graphics = panelGraphPlan.CreateGraphics()) graphics.DrawImage(_shearConnectionsModel.GraphImages.GraphImage6, 0, 0, _shearConnectionsModel.GraphImages.GraphImage6.Width, _shearConnectionsModel.GraphImages.GraphImage6.Height);
 
             //************************ DESIGN SUMMARY *************************
             // GraphImage7 - redraw graphic
             _shearConnectionsModel.GraphImages.GraphImage7 = _graphServices.Graph7(_shearConnectionsModel, currentDPI, ref phi_Rn_Min);
-            panelDesignSummary.CreateGraphics().DrawImage(_shearConnectionsModel.GraphImages.GraphImage7, 0, 0, _shearConnectionsModel.GraphImages.GraphImage7.Width, _shearConnectionsModel.GraphImages.GraphImage6.Height);
+            using (System.Drawing.Graphics graphics = panelDesignSummary.CreateGraphics()) graphics.DrawImage(_shearConnectionsModel.GraphImages.GraphImage7, 0, 0, _shearConnectionsModel.GraphImages.GraphImage7.Width, _shearConnectionsModel.GraphImages.GraphImage7.Height);
         }
     }
 }

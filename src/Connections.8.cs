@@ -12,11 +12,11 @@ namespace Connections
         
         private void textBoxBoltSpacing_Leave(object sender, System.EventArgs e)
         {
-            // Empty text keeps focus in the box and shows a message, so the user cannot leave the
-            // field blank. Non-empty text is parsed with the current culture. Refreshing and
-            // SaveUndo run only after any clamping, so the undo step records the clamped value
-            // rather than the typed one.
-            if (textBoxBoltSpacing.Text != "")
+            // Empty text, or text that is not a number, keeps focus in the box and shows a message,
+            // so the user cannot leave the field without a number. A number is parsed with the
+            // current culture. Refreshing and SaveUndo run only after any clamping, so the undo
+            // step records the clamped value rather than the typed one.
+            if (IsValidNumber(textBoxBoltSpacing.Text))
             {
                 // The minimum is checked before the maximum, so if 24 × angle thickness is smaller
                 // than 2.67 × bolt diameter, the upper bound wins and the text ends as the
@@ -88,7 +88,7 @@ namespace Connections
         
         private void textBoxBeamWeldLengthTop_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxBeamWeldLengthTop.Text != "")
+            if (IsValidNumber(textBoxBeamWeldLengthTop.Text))
             {
                 // The top weld length is capped at connector width minus beam setback. It has no
                 // lower bound. Example: a width of 10 and a setback of 0.5 cap it at "9.5".
@@ -141,7 +141,7 @@ namespace Connections
 
         private void textBoxBeamWeldLengthBot_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxBeamWeldLengthBot.Text != "")
+            if (IsValidNumber(textBoxBeamWeldLengthBot.Text))
             {
                 // The bottom weld on the beam uses the same cap as the top weld: connector width
                 // minus beam setback.
@@ -192,7 +192,7 @@ namespace Connections
         
         private void textBoxSupportWeldLengthBot_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxSupportWeldLengthBot.Text != "")
+            if (IsValidNumber(textBoxSupportWeldLengthBot.Text))
             {
                 // The bottom support weld length may not exceed the angle leg on the support. It
                 // has no lower bound.
@@ -242,7 +242,7 @@ namespace Connections
         }
         private void textBoxBeamFy_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxBeamFy.Text != "")
+            if (IsValidNumber(textBoxBeamFy.Text))
             {
                 // The minimum depends on the unit system. "us" gives 1 and "si" gives 7. Any other
                 // value, including "me", gives 70. The text is only raised to this minimum, never
@@ -323,7 +323,7 @@ namespace Connections
         /// </summary>
         private void textBoxBeamEs_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxBeamEs.Text != "")
+            if (IsValidNumber(textBoxBeamEs.Text))
             {
                 double lower_limit;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -415,7 +415,7 @@ namespace Connections
         /// </summary>
         private void textBoxAngleFy_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxAngleFy.Text != "")
+            if (IsValidNumber(textBoxAngleFy.Text))
             {
                 double lower_limit;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -493,7 +493,7 @@ namespace Connections
         /// </summary>
         private void textBoxElectrodeStrength_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxElectrodeStrength.Text != "")
+            if (IsValidNumber(textBoxElectrodeStrength.Text))
             {
                 double lower_limit;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
@@ -567,12 +567,12 @@ namespace Connections
         }
         
         /// <summary>
-        /// Load fields are only checked for being empty. Any number, including zero, is accepted
-        /// and passed on unchanged.
+        /// Load fields are only checked for holding a number. Any number, including zero, is
+        /// accepted and passed on unchanged.
         /// </summary>
         private void textBoxDead_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxDead.Text != "")
+            if (IsValidNumber(textBoxDead.Text))
             {
                 Refreshing((true));
                 SaveUndo();
@@ -613,7 +613,7 @@ namespace Connections
         
         private void textBoxLive_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxLive.Text != "")
+            if (IsValidNumber(textBoxLive.Text))
             {
                 Refreshing((true));
                 SaveUndo();
@@ -654,7 +654,7 @@ namespace Connections
         
         private void textBoxRLive_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxRLive.Text != "")
+            if (IsValidNumber(textBoxRLive.Text))
             {
                 Refreshing((true));
                 SaveUndo();
@@ -695,7 +695,7 @@ namespace Connections
         
         private void textBoxSnow_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxSnow.Text != "")
+            if (IsValidNumber(textBoxSnow.Text))
             {
                 Refreshing((true));
                 SaveUndo();
@@ -736,7 +736,7 @@ namespace Connections
         
         private void textBoxWind_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxWind.Text != "")
+            if (IsValidNumber(textBoxWind.Text))
             {
                 Refreshing((true));
                 SaveUndo();
@@ -777,7 +777,7 @@ namespace Connections
         
         private void textBoxSeismic_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxSeismic.Text != "")
+            if (IsValidNumber(textBoxSeismic.Text))
             {
                 Refreshing((true));
                 SaveUndo();
@@ -818,7 +818,7 @@ namespace Connections
         
         private void textBoxPreCombined_Leave(object sender, System.EventArgs e)
         {
-            if (textBoxPreCombined.Text != "")
+            if (IsValidNumber(textBoxPreCombined.Text))
             {
                 Refreshing((true));
                 SaveUndo();
@@ -1159,6 +1159,7 @@ namespace Connections
             string param = "/w:" + ptr.ToString() + " https://updates.example/webupdate/Steel6-Setup.txt";
             p.StartInfo.Arguments = param;
             p.Start();
+            p.Dispose();
         }
 
         private void updatesHistory_Click(object sender, System.EventArgs e)

@@ -303,12 +303,12 @@ namespace Connections
             textInControl = this.ActiveControl.Text;
         }
         /// <summary>
-        /// An empty field is refused and focus is returned to it. Any other text must parse as a
-        /// number.
+        /// An empty field, or one that does not hold a number, is refused and focus is returned
+        /// to it.
         /// </summary>
         private void textBoxBeamFu_Leave(object sender, EventArgs e)
         {
-            if (textBoxBeamFu.Text != "")
+            if (IsValidNumber(textBoxBeamFu.Text))
             {
                 double fuLimit;
                 // This is the minimum accepted Fu for each unit system: 1 for "us", 7 for "si" and
@@ -362,12 +362,12 @@ namespace Connections
             textInControl = this.ActiveControl.Text;
         }
         /// <summary>
-        /// Same rules as the beam Fu field: empty is refused, and values below the unit minimum are
+        /// Same rules as the beam Fu field: empty or non-numeric text is refused, and values below the unit minimum are
         /// raised to it.
         /// </summary>
         private void textBoxAngleFu_Leave(object sender, EventArgs e)
         {
-            if (textBoxAngleFu.Text != "")
+            if (IsValidNumber(textBoxAngleFu.Text))
             {
                 double fuLimit;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us") fuLimit = 1;
@@ -595,7 +595,7 @@ namespace Connections
         /// </summary>
         private void textBoxPlateWidth_Leave(object sender, EventArgs e)
         {
-            if (textBoxPlateWidth.Text != "")
+            if (IsValidNumber(textBoxPlateWidth.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -633,11 +633,11 @@ namespace Connections
             textInControl = this.ActiveControl.Text;
         }
         /// <summary>
-        /// Empty is refused and focus stays on the field. There is no minimum value.
+        /// Empty or non-numeric text is refused and focus stays on the field. There is no minimum value.
         /// </summary>
         private void textBoxPlateThickness_Leave(object sender, EventArgs e)
         {
-            if (textBoxPlateThickness.Text != "")
+            if (IsValidNumber(textBoxPlateThickness.Text))
             {
                 Refreshing(true);
                 SaveUndo();
@@ -675,12 +675,12 @@ namespace Connections
             textInControl = this.ActiveControl.Text;
         }
         /// <summary>
-        /// Empty is refused and focus stays on the field. Any other text triggers a refresh and an
-        /// undo entry.
+        /// Empty or non-numeric text is refused and focus stays on the field. A number triggers a
+        /// refresh and an undo entry.
         /// </summary>
         private void textBoxPlateEccentricity_Leave(object sender, EventArgs e)
         {
-            if (textBoxPlateEccentricity.Text != "")
+            if (IsValidNumber(textBoxPlateEccentricity.Text))
             {
                 Refreshing(true);
                 SaveUndo();

@@ -183,6 +183,17 @@ namespace Connections
             _shearConnectionsModel.GlobalVariables.Notes = textBoxNotes.Text;
             
         }
+
+        /// <summary>
+        /// The Leave handlers accept a box only when its text reads as a number both to their own
+        /// Convert.ToDouble and to AssignValues' NumberStyles.Number, so empty text, a lone
+        /// separator is refused with a message instead of throwing.
+        /// </summary>
+        private static bool IsValidNumber(string text)
+        {
+            double value;
+            return double.TryParse(text, NumberStyles.Number & ~NumberStyles.AllowTrailingSign, CultureInfo.CurrentCulture, out value);
+        }
         #endregion
 
     } // END CLASS DEF

@@ -43,11 +43,11 @@ namespace Connections {
         /// <summary>
         /// The gap is capped at the connector width minus both horizontal edges. Example: width 6.0
         /// and edge 1.5 give a maximum of 3.0, formatted "3.0". The text is parsed with the current
-        /// culture, so "," or "." must match it. Text that cannot be parsed throws here, because
-        /// this path has no catch.
+        /// culture, so "," or "." must match it. Text that is not a number is refused with a
+        /// message, as empty text is.
         /// </summary>
         private void textBoxBeamGap_Leave(object sender, EventArgs e) {
-            if (textBoxBeamGap.Text != "") {
+            if (IsValidNumber(textBoxBeamGap.Text)) {
                 if (Convert.ToDouble(textBoxBeamGap.Text, System.Globalization.CultureInfo.CurrentCulture) >
                     _shearConnectionsModel.Calculations.ConnectorWidth -
                     _shearConnectionsModel.Calculations.ConnectorHorizontalEdge * 2) {
@@ -59,7 +59,7 @@ namespace Connections {
                 SaveUndo();
             }
             else {
-                // Empty text keeps focus in the box until a value is entered.
+                // Empty or non-numeric text keeps focus in the box until a number is entered.
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
                 textBoxBeamGap.Focus();
             }
@@ -97,15 +97,15 @@ namespace Connections {
         }
 
         /// <summary>
-        /// The cope length and angle dimension boxes have no range clamp. Only empty text is
-        /// rejected.
+        /// The cope length and angle dimension boxes have no range clamp. Only empty or
+        /// non-numeric text is rejected.
         /// </summary>
         private void textBoxCopeLengthTop_Enter(object sender, EventArgs e) {
             textInControl = ActiveControl.Text;
         }
 
         private void textBoxCopeLengthTop_Leave(object sender, EventArgs e) {
-            if (textBoxCopeLengthTop.Text != "") {
+            if (IsValidNumber(textBoxCopeLengthTop.Text)) {
                 Refreshing(true);
                 SaveUndo();
             }
@@ -138,7 +138,7 @@ namespace Connections {
         }
 
         private void textBoxCopeLengthBottom_Leave(object sender, EventArgs e) {
-            if (textBoxCopeLengthBottom.Text != "") {
+            if (IsValidNumber(textBoxCopeLengthBottom.Text)) {
                 Refreshing(true);
                 SaveUndo();
             }
@@ -171,7 +171,7 @@ namespace Connections {
         }
 
         private void textBoxCopeHeightTop_Leave(object sender, EventArgs e) {
-            if (textBoxCopeHeightTop.Text != "") {
+            if (IsValidNumber(textBoxCopeHeightTop.Text)) {
                 // A cope height is capped at half the section depth, so top and bottom copes
                 // together cannot exceed the full depth. Example: depth 12.0 gives a maximum of
                 // "6.0". The comparison uses >=, so exactly half is also rewritten, to its "F1"
@@ -218,7 +218,7 @@ namespace Connections {
         }
 
         private void textBoxCopeHeightBottom_Leave(object sender, EventArgs e) {
-            if (textBoxCopeHeightBottom.Text != "") {
+            if (IsValidNumber(textBoxCopeHeightBottom.Text)) {
                 if (Convert.ToDouble(textBoxCopeHeightBottom.Text, System.Globalization.CultureInfo.CurrentCulture) >=
                     _shearConnectionsModel.Properties.Depth / 2) {
                     textBoxCopeHeightBottom.Text = (_shearConnectionsModel.Properties.Depth / 2).ToString("F1");
@@ -261,7 +261,7 @@ namespace Connections {
         }
 
         private void textBoxAngleLegOnSupportDim_Leave(object sender, EventArgs e) {
-            if (textBoxAngleLegOnSupportDim.Text != "") {
+            if (IsValidNumber(textBoxAngleLegOnSupportDim.Text)) {
                 Refreshing(true);
                 SaveUndo();
             }
@@ -294,7 +294,7 @@ namespace Connections {
         }
 
         private void textBoxAngleLegOnBeamDim_Leave(object sender, EventArgs e) {
-            if (textBoxAngleLegOnBeamDim.Text != "") {
+            if (IsValidNumber(textBoxAngleLegOnBeamDim.Text)) {
                 Refreshing(true);
                 SaveUndo();
             }
@@ -327,7 +327,7 @@ namespace Connections {
         }
 
         private void textBoxAngleThickness_Leave(object sender, EventArgs e) {
-            if (textBoxAngleThickness.Text != "") {
+            if (IsValidNumber(textBoxAngleThickness.Text)) {
                 Refreshing(true);
                 SaveUndo();
             }
@@ -360,7 +360,7 @@ namespace Connections {
         }
 
         private void textBoxEccentricityToBeamCL_Leave(object sender, EventArgs e) {
-            if (textBoxEccentricityToBeamCL.Text != "") {
+            if (IsValidNumber(textBoxEccentricityToBeamCL.Text)) {
                 Refreshing(true);
                 SaveUndo();
             }
@@ -400,7 +400,7 @@ namespace Connections {
         /// is capped at the section depth.
         /// </summary>
         private void textBoxAngleLength_Leave(object sender, EventArgs e) {
-            if (textBoxAngleLengthWelded.Text != "") {
+            if (IsValidNumber(textBoxAngleLengthWelded.Text)) {
                 if (Convert.ToDouble(textBoxAngleLengthWelded.Text, System.Globalization.CultureInfo.CurrentCulture) >
                     _shearConnectionsModel.Properties.Depth) {
                     textBoxAngleLengthWelded.Text = _shearConnectionsModel.Properties.Depth.ToString("F1");
@@ -443,7 +443,7 @@ namespace Connections {
         }
 
         private void textBoxAngleHorED_Leave(object sender, EventArgs e) {
-            if (textBoxAngleHorEdge.Text != "") {
+            if (IsValidNumber(textBoxAngleHorEdge.Text)) {
                 // Edge distance is kept between MinEdge and 12 times the angle thickness. The
                 // minimum is applied first, so if MinEdge exceeds the maximum, the maximum wins.
                 // Example: thickness 0.5 gives a maximum of 6. Plain ToString, not "F1", so the
@@ -500,7 +500,7 @@ namespace Connections {
         }
 
         private void textBoxAngleVertED_Leave(object sender, EventArgs e) {
-            if (textBoxAngleVertEdge.Text != "") {
+            if (IsValidNumber(textBoxAngleVertEdge.Text)) {
                 if (Convert.ToDouble(textBoxAngleVertEdge.Text, System.Globalization.CultureInfo.CurrentCulture) <
                     _shearConnectionsModel.Calculations.MinEdge) {
                     textBoxAngleVertEdge.Text = _shearConnectionsModel.Calculations.MinEdge.ToString();

@@ -1,3 +1,7 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ShearConnectionsManager.Models;
 using Xunit;
@@ -26,6 +30,34 @@ namespace Connections.Tests
             }
             Assert.Equal(5, form.Model().Loads.P_Live);
             form.Type("textBoxLive", "5");
+            form.Close();
+        }
+
+        [Fact]
+        public void EveryNumberBoxLeftWithALoneSeparatorIsRefusedWithTheMessage()
+        {
+            Connections form = FormHarness.Open();
+            Calculations results = form.Model().Calculations;
+            double before = results.P[results.P_MaxIndex, results.StepIndex];
+            int handlers = typeof(Connections).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).Count(m => m.Name.StartsWith("textBox") && m.Name.EndsWith("_Leave"));
+            MethodInfo onLeave = typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            {
+                foreach (FieldInfo field in typeof(Connections).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(TextBox)))
+                {
+                    TextBox box = (TextBox)field.GetValue(form);
+                    string text = box.Text;
+                    double number;
+                    if (!double.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out number))
+                        continue;
+                    box.Text = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+                    onLeave.Invoke(box, new object[] { EventArgs.Empty });
+                    box.Text = text;
+                }
+                Assert.Equal(handlers, answerer.Seen.Count(s => s.StartsWith("MessageBoxForm")));
+            }
+            Assert.Equal(before, results.P[results.P_MaxIndex, results.StepIndex]);
             form.Close();
         }
 
