@@ -186,7 +186,7 @@ namespace Connections
 
         /// <summary>
         /// The Leave handlers accept a box only when its text reads as a number both to their own
-        /// Convert.ToDouble and to AssignValues' NumberStyles.Number, so empty text, a lone
+        /// Convert.ToDouble and to AssignValues' NumberStyles.Number, so empty text or a lone
         /// separator is refused with a message instead of throwing.
         /// </summary>
         private static bool IsValidNumber(string text)
