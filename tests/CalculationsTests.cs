@@ -215,7 +215,7 @@ namespace Connections.Tests
             Near(30 / (0.75 * 56.474), c.Ratio_beamHoleBearing[0, 0]);
         }
 
-        // The form's US to SI / metric factors (Connections.4.cs) applied to every input.
+        // The form's US to SI / metric factors (Connections.UnitConversion.cs) applied to every input.
         [Theory]
         [InlineData("si", 6.8947572931, 4.4482216153)]
         [InlineData("me", 70.3069579641, 0.45359237)]

@@ -14,7 +14,7 @@ namespace Connections
         /// <summary>
         /// Lays out the material, load and general tabs; ASD and pre-combined loads start checked.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeMaterialsLoadsGeneralTabs()
         {
             this.textBoxSupportFu.Leave += new System.EventHandler(this.textBoxSupportFu_Leave);
             // 

@@ -10,7 +10,7 @@ namespace Connections
         /// Builds the Plate, Tee, Bolts, Weld and Materials tabs; materials diagrams stack at two
         /// shared positions.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializePlateTeeBoltsWeldTabs()
         {
             this.tabPlateGeometry.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.tabPlateGeometry.Controls.Add(this.checkBox_ThroughPlate);

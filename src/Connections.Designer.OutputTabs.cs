@@ -12,7 +12,7 @@ namespace Connections
         /// <summary>
         /// Ends control init and resumes layout, so call it after all controls are configured.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeOutputTabs()
 		{
 			var resources = new ComponentResourceManager(typeof(Connections));
 			this.labelNotes.Location = new Point(22, 212);

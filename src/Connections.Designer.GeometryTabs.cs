@@ -16,7 +16,7 @@ namespace Connections
         /// Diagram boxes stack at two shared positions; tab ImageIndex values follow imageList1
         /// order.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeGeometryTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Connections));
             this.panelGeometry.Controls.Add(this.pictureBoxCopedWeldedWeldedElev);
