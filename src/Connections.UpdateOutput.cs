@@ -14,9 +14,8 @@ namespace Connections
         /// </summary>
         private void UpdateOutput()
         {
-            // j is declared but never used in this method. i is the load combination counter for
-            // page 2.
-            int i, j = 0;
+            // i is the load combination counter for page 2.
+            int i;
             // Font sizes are given as a constant divided by the screen DPI. The point size
             // therefore shrinks as DPI grows, which keeps text at a fixed size in pixels. Example:
             // at 96 DPI, 792 / 96 = 8.25 pt. At 120 DPI it is 6.6 pt.
