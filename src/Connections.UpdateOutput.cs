@@ -35,9 +35,8 @@ namespace Connections
             farFormat.Alignment = StringAlignment.Far;
             StringFormat centerFormat = new StringFormat();
             centerFormat.Alignment = StringAlignment.Center;
-            // Despite its name, this brush is white, and it is not used for any of the drawing
-            // below.
-            SolidBrush redBrush = new SolidBrush(Color.White);
+            // This brush is not used for any of the drawing below.
+            SolidBrush whiteBrush = new SolidBrush(Color.White);
             // CreateGraphics draws straight onto the panels. Anything drawn this way is lost on
             // the next repaint unless this method runs again.
             Graphics atAGlanceGraphics1 = panelAtAGlance1.CreateGraphics();
@@ -1285,7 +1284,7 @@ namespace Connections
             }
             atAGlanceGraphics2.ResetTransform();
             // The Graphics objects, fonts, pen, brush and StringFormats created here are released.
-            foreach (IDisposable resource in new IDisposable[] { atAGlanceGraphics1, atAGlanceGraphics2, atAGlanceGraphics3, smallFont, largeBoldFont, footnoteFont, wingdings, comboFont, pen, farFormat, centerFormat, redBrush })
+            foreach (IDisposable resource in new IDisposable[] { atAGlanceGraphics1, atAGlanceGraphics2, atAGlanceGraphics3, smallFont, largeBoldFont, footnoteFont, wingdings, comboFont, pen, farFormat, centerFormat, whiteBrush })
                 resource.Dispose();
         }
     }
