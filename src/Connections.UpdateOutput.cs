@@ -22,7 +22,7 @@ namespace Connections
             float Factor = (float)(792d / currentDPI);
             Font smallFont = new Font("Microsoft Sans Serif", Factor);
             Font largeBoldFont = new Font("Microsoft Sans Serif", Factor, FontStyle.Bold | FontStyle.Underline);
-            // Unlike line 27, 672 / currentDPI has no double literal. If currentDPI is an integer,
+            // Unlike Factor, 672 / currentDPI has no double literal. If currentDPI is an integer,
             // this is integer division and the fraction is lost before the cast to float. Example:
             // 672 / 96 = 7 exactly, but 672 / 120 gives 5 instead of 5.6.
             Font footnoteFont = new Font("Microsoft Sans Serif", (float)(672 / currentDPI));
@@ -408,7 +408,7 @@ namespace Connections
                     atAGlanceGraphics1.DrawString("N.A.", smallFont, Brushes.Gray, 260, 320, farFormat);
                 }
                 // Weld at support applies when the first letter is W. Weld at the beam web applies
-                // when the second letter is W (line 388).
+                // when the second letter is W (the next row).
                 if (_shearConnectionsModel.Calculations.ConnectionCondition == "W-B" || _shearConnectionsModel.Calculations.ConnectionCondition == "W-W")
                 {
                     atAGlanceGraphics1.DrawString("Weld Shear at Support  ...................", smallFont, Brushes.Black, 30, 342);
@@ -453,7 +453,7 @@ namespace Connections
                 // The punching shear row needs all of the following: a Single-Plate connection, an
                 // HSS-Column support, a plate that does not pass through, and steel code "AISC
                 // 360-16". Under "AISC 360-10", punching is reported instead as a ratio on page 3
-                // (line 1102).
+                // (in its right-hand column).
                 if (_shearConnectionsModel.Geometry.ConnectionType == "Single-Plate" && _shearConnectionsModel.Geometry.SupportType == "HSS-Column" && !_shearConnectionsModel.Geometry.ThroughPlate && _shearConnectionsModel.CriteriaVariables.SteelCode == "AISC 360-16")
                 {
                     atAGlanceGraphics1.DrawString("Punching Shear at HSS Column  ....", smallFont, Brushes.Black, 30, 364);
@@ -1111,7 +1111,7 @@ namespace Connections
                 atAGlanceGraphics3.TranslateTransform(0, 22);
             }
             // The tee bolt diameter check applies when the support side is bolted. The tee stem
-            // thickness check (line 1073) applies when the beam side is bolted.
+            // thickness check (in the right-hand column) applies when the beam side is bolted.
             if (_shearConnectionsModel.Geometry.ConnectionType == "Tee")
             {
                 if (_shearConnectionsModel.Calculations.ConnectionCondition == "B-B" || _shearConnectionsModel.Calculations.ConnectionCondition == "B-W")
