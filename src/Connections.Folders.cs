@@ -1,9 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using System.Drawing.Printing;
-using Microsoft.Win32.SafeHandles;
-using Combinations;
 
 namespace Connections
 {

@@ -5,12 +5,6 @@ using System.IO;
 
 using Steel;
 
-using CustomMessageBox;
-using Combinations;
-using AboutBox;
-using ShearConnectionsManager;
-using ShearConnectionsManager.Models;
-
 namespace Connections
 {
     public partial class Connections:Form

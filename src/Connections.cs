@@ -1,9 +1,5 @@
-using System.ComponentModel;
-using System.Drawing.Printing;
 using System.Globalization;
-using System.Resources;
 using System.Windows.Forms;
-using Connections;
 using ShearConnectionsManager.Models;
 using ShearConnectionsManager.Services;
 
