@@ -11,7 +11,7 @@ namespace Connections
 
             #region Update Variables
 
-            // Read only from Results()
+            // Only when a saved design is restored on load
             if (readFromCalculationResult)
             {
                 // Update support properties.
@@ -88,7 +88,7 @@ namespace Connections
                 _shearConnectionsModel.UnitsVariables.Ksi = "MPa";
                 _shearConnectionsModel.UnitsVariables.K_ft = "KN-m";
             }
-            else // "met"
+            else // "me"
             {
                 _shearConnectionsModel.UnitsVariables.Inches = "cm";
                 _shearConnectionsModel.UnitsVariables.In2 = "cm²";
