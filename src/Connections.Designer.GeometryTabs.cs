@@ -1,9 +1,4 @@
-using System;
-using System.Drawing;
-using System.Xml.Serialization;
 using System.Windows.Forms;
-
-using BusinessManager;
 
 namespace Connections
 {

@@ -1,12 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Diagnostics;
 using System.Windows.Forms;
-using Microsoft.Win32;
-using ShearConnectionsManager;
-using CustomMessageBox;
-using AboutBox;
 namespace Connections
 {
     public partial class Connections : Form

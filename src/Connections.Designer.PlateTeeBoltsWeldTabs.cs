@@ -1,7 +1,3 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace Connections
 {
     public partial class Connections : System.Windows.Forms.Form
