@@ -8,7 +8,9 @@ namespace Connections
 	public partial class Connections : Form
 	{
         /// <summary>
-        /// Ends control init and resumes layout, so call it after all controls are configured.
+        /// Lays out the rest of the General tab, the output tabs, the print previews, the threads
+        /// check box and the form itself; it ends control init and resumes layout, so call it after
+        /// all controls are configured.
         /// </summary>
         private void InitializeOutputTabs()
 		{
