@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CoreModel;
-using ShearConnectionsManager.Models;
-using ShearConnectionsManager.Services;
 
 
 namespace Connections
