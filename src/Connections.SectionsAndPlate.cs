@@ -588,8 +588,8 @@ namespace Connections
             textInControl = this.ActiveControl.Text;
         }
         /// <summary>
-        /// Only emptiness is checked here. The key filter limits typing, and a refresh and an undo
-        /// entry follow each accepted value.
+        /// Only whether the text holds a number is checked here. The key filter limits typing,
+        /// and a refresh and an undo entry follow each accepted value.
         /// </summary>
         private void textBoxPlateWidth_Leave(object sender, EventArgs e)
         {
