@@ -1074,7 +1074,7 @@ namespace Connections
         /// </summary>
         private void printPreviewToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            Print_Preview.Print_Preview dataDialog; dataDialog = new Print_Preview.Print_Preview();
+            Print_Preview.Print_Preview dataDialog = new Print_Preview.Print_Preview();
             dataDialog.Text = "Print Preview";
             if (dataDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -1097,7 +1097,7 @@ namespace Connections
         /// </summary>
         private void printToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            Print_Preview.Print_Preview dataDialog; dataDialog = new Print_Preview.Print_Preview();
+            Print_Preview.Print_Preview dataDialog = new Print_Preview.Print_Preview();
             dataDialog.Text = "Print";
             if (dataDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
