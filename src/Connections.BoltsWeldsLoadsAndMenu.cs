@@ -30,7 +30,7 @@ namespace Connections
                 {
                     textBoxBoltSpacing.Text = (24 * _shearConnectionsModel.Geometry.AngleThickness).ToString("F1");
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -71,7 +71,7 @@ namespace Connections
                     // The baseline is reset to the committed, clamped text, so a later undo starts
                     // from what the user now sees.
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -96,7 +96,7 @@ namespace Connections
                 {
                     textBoxBeamWeldLengthTop.Text = (_shearConnectionsModel.Calculations.ConnectorWidth - _shearConnectionsModel.Geometry.BeamSetback).ToString("F1");
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -124,7 +124,7 @@ namespace Connections
                         this.ActiveControl.Text = (_shearConnectionsModel.Calculations.ConnectorWidth - _shearConnectionsModel.Geometry.BeamSetback).ToString("F1");
                     }
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -149,7 +149,7 @@ namespace Connections
                 {
                     textBoxBeamWeldLengthBot.Text = (_shearConnectionsModel.Calculations.ConnectorWidth - _shearConnectionsModel.Geometry.BeamSetback).ToString("F1");
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -175,7 +175,7 @@ namespace Connections
                         this.ActiveControl.Text = (_shearConnectionsModel.Calculations.ConnectorWidth - _shearConnectionsModel.Geometry.BeamSetback).ToString("F1");
                     }
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -200,7 +200,7 @@ namespace Connections
                 {
                     textBoxSupportWeldLengthBot.Text = _shearConnectionsModel.Geometry.AngleLegOnSupportDim.ToString("F1");
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -226,7 +226,7 @@ namespace Connections
                         this.ActiveControl.Text = _shearConnectionsModel.Geometry.AngleLegOnSupportDim.ToString("F1");
                     }
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -264,7 +264,7 @@ namespace Connections
                 {
                     textBoxBeamFy.Text = lower_limit.ToString();
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -303,7 +303,7 @@ namespace Connections
                         this.ActiveControl.Text = lower_limit.ToString();
                     }
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -342,7 +342,7 @@ namespace Connections
                 {
                     textBoxBeamEs.Text = lower_limit.ToString();
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -395,7 +395,7 @@ namespace Connections
                         this.ActiveControl.Text = lower_limit.ToString();
                     }
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -434,7 +434,7 @@ namespace Connections
                 {
                     textBoxAngleFy.Text = lower_limit.ToString();
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -473,7 +473,7 @@ namespace Connections
                         this.ActiveControl.Text = lower_limit.ToString();
                     }
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -512,7 +512,7 @@ namespace Connections
                 {
                     textBoxElectrodeStrength.Text = lower_limit.ToString();
                 }
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -551,7 +551,7 @@ namespace Connections
                         this.ActiveControl.Text = lower_limit.ToString();
                     }
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -574,7 +574,7 @@ namespace Connections
         {
             if (IsValidNumber(textBoxDead.Text))
             {
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -596,7 +596,7 @@ namespace Connections
                 if (e.KeyChar == (char)13) //Checks if the entry was the enter key
                 {
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -615,7 +615,7 @@ namespace Connections
         {
             if (IsValidNumber(textBoxLive.Text))
             {
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -637,7 +637,7 @@ namespace Connections
                 if (e.KeyChar == (char)13) //Checks if the entry was the enter key
                 {
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -656,7 +656,7 @@ namespace Connections
         {
             if (IsValidNumber(textBoxRLive.Text))
             {
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -678,7 +678,7 @@ namespace Connections
                 if (e.KeyChar == (char)13) //Checks if the entry was the enter key
                 {
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -697,7 +697,7 @@ namespace Connections
         {
             if (IsValidNumber(textBoxSnow.Text))
             {
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -719,7 +719,7 @@ namespace Connections
                 if (e.KeyChar == (char)13) //Checks if the entry was the enter key
                 {
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -738,7 +738,7 @@ namespace Connections
         {
             if (IsValidNumber(textBoxWind.Text))
             {
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -760,7 +760,7 @@ namespace Connections
                 if (e.KeyChar == (char)13) //Checks if the entry was the enter key
                 {
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -779,7 +779,7 @@ namespace Connections
         {
             if (IsValidNumber(textBoxSeismic.Text))
             {
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -801,7 +801,7 @@ namespace Connections
                 if (e.KeyChar == (char)13) //Checks if the entry was the enter key
                 {
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -820,7 +820,7 @@ namespace Connections
         {
             if (IsValidNumber(textBoxPreCombined.Text))
             {
-                Refreshing((true));
+                Refreshing(true);
                 SaveUndo();
             }
             else
@@ -842,7 +842,7 @@ namespace Connections
                 if (e.KeyChar == (char)13) //Checks if the entry was the enter key
                 {
                     textInControl = this.ActiveControl.Text; //“Saves” text for the undo function.
-                    Refreshing((true));
+                    Refreshing(true);
                     SaveUndo();
                 }
             }
@@ -859,7 +859,7 @@ namespace Connections
         private void comboBoxWeldSize_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             _shearConnectionsModel.Materials.WeldSizeString = comboBoxWeldSize.Text;
-            Refreshing((true));
+            Refreshing(true);
         }
         
         /// <summary>
@@ -924,13 +924,13 @@ namespace Connections
         private void pasteToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             PasteFromClipboard();
-            Refreshing((true));
+            Refreshing(true);
         }
         
         private void pasteToolStripButton_Click(object sender, System.EventArgs e)
         {
             PasteFromClipboard();
-            Refreshing((true));
+            Refreshing(true);
         }  // Paste values
 
         /// <summary>
