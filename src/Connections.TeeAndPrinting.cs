@@ -1,7 +1,4 @@
-using Connections.Properties;
 using CoreModel;
-using ShearConnectionsManager.Models;
-using ShearConnectionsManager.Services;
 using Steel_db;
 using System;
 using System.Windows.Forms;
