@@ -31,7 +31,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -74,7 +74,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -110,7 +110,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -146,7 +146,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -250,7 +250,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -286,7 +286,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -322,7 +322,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -358,7 +358,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
