@@ -18,7 +18,7 @@ namespace Connections
                 // Code 8 is Backspace. Enter (13) is not in the allowed set, so it is marked
                 // handled too, which keeps it out of the text box, but the lines below still act
                 // on it.
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ',') && e.KeyChar != '-')
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',' && e.KeyChar != '-')
                     e.Handled = true;
                 // Every key except Enter ends here. Enter commits the value the same way leaving
                 // the box does.
@@ -66,7 +66,7 @@ namespace Connections
             try
             {
                 // Length boxes refuse '-', so only non-negative text can be typed here.
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -102,7 +102,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -138,7 +138,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -242,7 +242,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ',') && e.KeyChar != '-')
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',' && e.KeyChar != '-')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -278,7 +278,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -314,7 +314,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -350,7 +350,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
