@@ -530,17 +530,17 @@ namespace Connections
         {
             if (IsValidNumber(textBoxSupportFy.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
+                    minimumStrength = 70.0;
                 // Parsing uses the current culture, so the decimal separator follows the system
                 // settings. The key filter accepts both '.' and ','.
-                if (Convert.ToDouble(textBoxSupportFy.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxSupportFy.Text = num.ToString();
+                if (Convert.ToDouble(textBoxSupportFy.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxSupportFy.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -555,15 +555,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxSupportFu.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxSupportFu.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxSupportFu.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxSupportFu.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxSupportFu.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -668,15 +668,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxPlateFy.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxPlateFy.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxPlateFy.Text = num.ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxPlateFy.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxPlateFy.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -691,15 +691,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxPlateFu.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxPlateFu.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxPlateFu.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxPlateFu.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxPlateFu.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -714,15 +714,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxTeeFy.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxTeeFy.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxTeeFy.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxTeeFy.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxTeeFy.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -737,15 +737,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxTeeFu.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxTeeFu.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxTeeFu.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxTeeFu.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxTeeFu.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
