@@ -353,10 +353,9 @@ namespace Connections
         private void SaveUndo()
         {
             filename = fileredo;
-            FileInfo fileredo1 = new FileInfo(filename);
 
             // Overwrite is true because the undo file is replaced on every edit.
-            fileredo1.CopyTo(fileundo, true);
+            new FileInfo(filename).CopyTo(fileundo, true);
             // SaveFile writes to filename, which was pointed at the redo file above.
             SaveFile();
             undoToolStripMenuItem.Enabled = true;
