@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using ShearConnectionsManager.Models;
-using ShearConnectionsManager.Services;
 
 namespace Connections
 {
@@ -355,10 +353,9 @@ namespace Connections
         private void SaveUndo()
         {
             filename = fileredo;
-            FileInfo fileredo1 = new FileInfo(filename);
 
             // Overwrite is true because the undo file is replaced on every edit.
-            fileredo1.CopyTo(fileundo, true);
+            new FileInfo(filename).CopyTo(fileundo, true);
             // SaveFile writes to filename, which was pointed at the redo file above.
             SaveFile();
             undoToolStripMenuItem.Enabled = true;

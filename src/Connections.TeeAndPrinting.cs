@@ -1,7 +1,4 @@
-using Connections.Properties;
 using CoreModel;
-using ShearConnectionsManager.Models;
-using ShearConnectionsManager.Services;
 using Steel_db;
 using System;
 using System.Windows.Forms;
@@ -21,7 +18,7 @@ namespace Connections
                 // Code 8 is Backspace. Enter (13) is not in the allowed set, so it is marked
                 // handled too, which keeps it out of the text box, but the lines below still act
                 // on it.
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ',') && e.KeyChar != '-')
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',' && e.KeyChar != '-')
                     e.Handled = true;
                 // Every key except Enter ends here. Enter commits the value the same way leaving
                 // the box does.
@@ -34,7 +31,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -69,7 +66,7 @@ namespace Connections
             try
             {
                 // Length boxes refuse '-', so only non-negative text can be typed here.
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -77,7 +74,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -105,7 +102,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -113,7 +110,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -141,7 +138,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -149,7 +146,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -245,7 +242,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ',') && e.KeyChar != '-')
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',' && e.KeyChar != '-')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -253,7 +250,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -281,7 +278,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -289,7 +286,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -317,7 +314,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -325,7 +322,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -353,7 +350,7 @@ namespace Connections
         {
             try
             {
-                if (!char.IsDigit(e.KeyChar) && (int)e.KeyChar != 8 && (e.KeyChar != '.' && e.KeyChar != ','))
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
                     e.Handled = true;
                 if (e.KeyChar != 13)
                     return;
@@ -361,7 +358,7 @@ namespace Connections
                 Refreshing(true);
                 SaveUndo();
             }
-            catch (FormatException ex)
+            catch (FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -533,17 +530,17 @@ namespace Connections
         {
             if (IsValidNumber(textBoxSupportFy.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
+                    minimumStrength = 70.0;
                 // Parsing uses the current culture, so the decimal separator follows the system
                 // settings. The key filter accepts both '.' and ','.
-                if (Convert.ToDouble(textBoxSupportFy.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxSupportFy.Text = num.ToString();
+                if (Convert.ToDouble(textBoxSupportFy.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxSupportFy.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -558,15 +555,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxSupportFu.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxSupportFu.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxSupportFu.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxSupportFu.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxSupportFu.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -671,15 +668,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxPlateFy.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxPlateFy.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxPlateFy.Text = num.ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxPlateFy.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxPlateFy.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -694,15 +691,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxPlateFu.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxPlateFu.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxPlateFu.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxPlateFu.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxPlateFu.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -717,15 +714,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxTeeFy.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxTeeFy.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxTeeFy.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxTeeFy.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxTeeFy.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
@@ -740,15 +737,15 @@ namespace Connections
         {
             if (IsValidNumber(textBoxTeeFu.Text))
             {
-                double num;
+                double minimumStrength;
                 if (_shearConnectionsModel.UnitsVariables.Units == "us")
-                    num = 1.0;
+                    minimumStrength = 1.0;
                 else if (_shearConnectionsModel.UnitsVariables.Units == "si")
-                    num = 7.0;
+                    minimumStrength = 7.0;
                 else
-                    num = 70.0;
-                if (Convert.ToDouble(textBoxTeeFu.Text, System.Globalization.CultureInfo.CurrentCulture) < num)
-                    textBoxTeeFu.Text = (num).ToString();
+                    minimumStrength = 70.0;
+                if (Convert.ToDouble(textBoxTeeFu.Text, System.Globalization.CultureInfo.CurrentCulture) < minimumStrength)
+                    textBoxTeeFu.Text = minimumStrength.ToString();
                 Refreshing(true);
                 SaveUndo();
             }
