@@ -108,9 +108,9 @@ namespace Connections
 
             // These controls are scaled from the fixed base size 8.25, not from the form font.
             // This way they do not take on the form's already-reduced size a second time.
-            this.tabControl1.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / (double)currentDPI));
-            this.checkBoxSaveDefault.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / (double)currentDPI));
-            this.button1.Font = this.button2.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / (double)currentDPI));
+            this.tabControl1.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / currentDPI));
+            this.checkBoxSaveDefault.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / currentDPI));
+            this.button1.Font = this.button2.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / currentDPI));
 
         }
 
