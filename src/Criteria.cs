@@ -465,7 +465,7 @@ namespace Connections
         /// Wired to radioButton_ASCE7_16, and it stores the combined label "ASCE 7-10/16" that
         /// UpdateInput compares against.
         /// </summary>
-        private void radioButton_ASCE7_10_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_ASCE7_16_CheckedChanged(object sender, EventArgs e)
         {
             if (this.radioButton_ASCE7_16.Checked == true)
                 this.combinationsCode = "ASCE 7-10/16";
@@ -891,7 +891,7 @@ namespace Connections
             this.radioButton_ASCE7_16.TabStop = true;
             this.radioButton_ASCE7_16.Text = "ASCE 7-10/16";
             this.radioButton_ASCE7_16.UseVisualStyleBackColor = true;
-            this.radioButton_ASCE7_16.CheckedChanged += new System.EventHandler(this.radioButton_ASCE7_10_CheckedChanged);
+            this.radioButton_ASCE7_16.CheckedChanged += new System.EventHandler(this.radioButton_ASCE7_16_CheckedChanged);
             // radioButton_ASCE7_05
             this.radioButton_ASCE7_05.AutoSize = true;
             this.radioButton_ASCE7_05.Location = new System.Drawing.Point(36, 70);
