@@ -4,7 +4,7 @@ namespace Connections.Properties
 {
     /// <summary>
     /// The connection diagrams shown on the input tabs. The drawings themselves are not part of
-    /// this repository: each is a blank placeholder bitmap of the size its picture box shows.
+    /// this repository: each is a blank one-pixel placeholder bitmap.
     /// </summary>
     internal static class Resources
     {
