@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Connections
@@ -109,9 +108,9 @@ namespace Connections
 
             // These controls are scaled from the fixed base size 8.25, not from the form font.
             // This way they do not take on the form's already-reduced size a second time.
-            this.tabControl1.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / (double)currentDPI));
-            this.checkBoxSaveDefault.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / (double)currentDPI));
-            this.button1.Font = this.button2.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / (double)currentDPI));
+            this.tabControl1.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / currentDPI));
+            this.checkBoxSaveDefault.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / currentDPI));
+            this.button1.Font = this.button2.Font = new Font("Microsoft Sans Serif", (float)(8.25 * 96.0 / currentDPI));
 
         }
 
@@ -466,7 +465,7 @@ namespace Connections
         /// Wired to radioButton_ASCE7_16, and it stores the combined label "ASCE 7-10/16" that
         /// UpdateInput compares against.
         /// </summary>
-        private void radioButton_ASCE7_10_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_ASCE7_16_CheckedChanged(object sender, EventArgs e)
         {
             if (this.radioButton_ASCE7_16.Checked == true)
                 this.combinationsCode = "ASCE 7-10/16";
@@ -892,7 +891,7 @@ namespace Connections
             this.radioButton_ASCE7_16.TabStop = true;
             this.radioButton_ASCE7_16.Text = "ASCE 7-10/16";
             this.radioButton_ASCE7_16.UseVisualStyleBackColor = true;
-            this.radioButton_ASCE7_16.CheckedChanged += new System.EventHandler(this.radioButton_ASCE7_10_CheckedChanged);
+            this.radioButton_ASCE7_16.CheckedChanged += new System.EventHandler(this.radioButton_ASCE7_16_CheckedChanged);
             // radioButton_ASCE7_05
             this.radioButton_ASCE7_05.AutoSize = true;
             this.radioButton_ASCE7_05.Location = new System.Drawing.Point(36, 70);
