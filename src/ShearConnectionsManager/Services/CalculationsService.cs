@@ -19,7 +19,7 @@ namespace ShearConnectionsManager.Services
         /// Nominal strength of a limit state that does not apply: it never governs, its ratios are
         /// 0, and UpdateOutput reads exactly this value as "N.A." for coped beam flexural yielding.
         /// </summary>
-        private const double NA = 10000;
+        internal const double NA = 10000;
 
         /// <summary>Marks, inside Calcs, a strength (in kip) whose limit state does not apply.</summary>
         private const double No = double.NegativeInfinity;

@@ -115,7 +115,7 @@ namespace ShearConnectionsManager.Services
             add(bb && top && bottom, "beamRupture", "Beam Web Shear Rupture", c.Rn_beamShearRupture, c.Phi_beamShearRupture, c.Omega_beamShearRupture, c.Ratio_beamShearRupture);
             add(bb && top, "beamBlock", "Beam Web Block Shear", c.Rn_beamBlockShear, c.Phi_beamBlockShear, c.Omega_beamBlockShear, c.Ratio_beamBlockShear);
             add(top || bottom, "copeBuckling", "Coped Beam Flexural Local Buckling", c.Rn_beamFlexuralLocalBuckling, c.Phi_beamFlexuralLocalBuckling, c.Omega_beamFlexuralLocalBuckling, c.Ratio_beamFlexuralLocalBuckling);
-            add(c.Rn_beamFlexuralYielding != 10000, "copeYield", "Coped Beam Flexural Yielding", c.Rn_beamFlexuralYielding, c.Phi_beamFlexuralYielding, c.Omega_beamFlexuralYielding, c.Ratio_beamFlexuralYielding);
+            add(c.Rn_beamFlexuralYielding != CalculationsService.NA, "copeYield", "Coped Beam Flexural Yielding", c.Rn_beamFlexuralYielding, c.Phi_beamFlexuralYielding, c.Omega_beamFlexuralYielding, c.Ratio_beamFlexuralYielding);
             add(ws, "weldSup", "Weld Shear at Support", c.Rn_weldShearSupport, c.Phi_weldShear, c.Omega_weldShear, c.Ratio_weldShearSupport);
             add(wb, "weldBeam", "Weld Shear at Beam Web", c.Rn_weldShearBeam, c.Phi_weldShear, c.Omega_weldShear, c.Ratio_weldShearBeam);
             add(hss && !g.ThroughPlate && m.CriteriaVariables.SteelCode == "AISC 360-16", "hssPunch", "Punching Shear at HSS Column", c.Rn_HSS_PunchingShear, c.Phi_weldShear, c.Omega_weldShear, c.Ratio_HSS_PunchingShear);
