@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Connections.Tests
 {
-    /// <summary>Jobs 2, 3 and 8: edits recalculate, and the sheets follow the results.</summary>
+    /// <summary>Edits recalculate, and the sheets follow the results.</summary>
     public class EditTests
     {
         [Fact]
