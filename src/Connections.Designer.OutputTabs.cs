@@ -232,7 +232,7 @@ namespace Connections
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "ALNORIO Steel - Shear Connection Design";
 			base.FormClosing += new FormClosingEventHandler(this.Connections_FormClosing);
-			base.Load += new EventHandler(this.Form1_Load);
+			base.Load += new EventHandler(this.Connections_Load);
 			this.menuStrip1.ResumeLayout(false);
 			this.menuStrip1.PerformLayout();
 			this.toolStrip1.ResumeLayout(false);

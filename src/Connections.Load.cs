@@ -7,7 +7,7 @@ namespace Connections {
         /// while the controls are set and only turns "n" just before the final Refreshing call, so
         /// state that checks it can tell load-time changes from user edits.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e) {
+        private void Connections_Load(object sender, EventArgs e) {
             comboBox_windSteps.SelectedIndex = 0;
             comboBox_seismicSteps.SelectedIndex = 0;
 
