@@ -391,7 +391,7 @@ namespace Connections {
             }
         }
 
-        private void textBoxAngleLength_Enter(object sender, EventArgs e) {
+        private void textBoxAngleLengthWelded_Enter(object sender, EventArgs e) {
             textInControl = ActiveControl.Text;
         }
 
@@ -399,7 +399,7 @@ namespace Connections {
         /// This is named for AngleLength but reads and writes textBoxAngleLengthWelded. The length
         /// is capped at the section depth.
         /// </summary>
-        private void textBoxAngleLength_Leave(object sender, EventArgs e) {
+        private void textBoxAngleLengthWelded_Leave(object sender, EventArgs e) {
             if (IsValidNumber(textBoxAngleLengthWelded.Text)) {
                 if (Convert.ToDouble(textBoxAngleLengthWelded.Text, System.Globalization.CultureInfo.CurrentCulture) >
                     _shearConnectionsModel.Properties.Depth) {
@@ -415,7 +415,7 @@ namespace Connections {
             }
         }
 
-        private void textBoxAngleLength_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
+        private void textBoxAngleLengthWelded_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
             try {
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '.' && e.KeyChar != ',') {
                     e.Handled = true;

@@ -840,7 +840,7 @@ namespace Connections
             this.buttonBeamAISC.TabIndex = 49;
             this.buttonBeamAISC.Text = "Steel Database";
             this.buttonBeamAISC.UseVisualStyleBackColor = false;
-            this.buttonBeamAISC.Click += new System.EventHandler(this.buttonAISCSections_Click);
+            this.buttonBeamAISC.Click += new System.EventHandler(this.buttonBeamAISC_Click);
             // 
             // tabAngleGeometry
             // 
@@ -898,9 +898,9 @@ namespace Connections
             this.textBoxAngleLengthWelded.TabIndex = 63;
             this.textBoxAngleLengthWelded.Text = "9.0";
             this.textBoxAngleLengthWelded.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.textBoxAngleLengthWelded.Enter += new System.EventHandler(this.textBoxAngleLength_Enter);
-            this.textBoxAngleLengthWelded.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxAngleLength_KeyPress);
-            this.textBoxAngleLengthWelded.Leave += new System.EventHandler(this.textBoxAngleLength_Leave);
+            this.textBoxAngleLengthWelded.Enter += new System.EventHandler(this.textBoxAngleLengthWelded_Enter);
+            this.textBoxAngleLengthWelded.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxAngleLengthWelded_KeyPress);
+            this.textBoxAngleLengthWelded.Leave += new System.EventHandler(this.textBoxAngleLengthWelded_Leave);
             // 
             // labelAngleLengthWelded
             // 

@@ -13,7 +13,7 @@ namespace Connections
         /// Opens the section database to pick the beam. Only the tab pages for shapes valid as this
         /// beam type are offered, except with the EU database, which keeps its own tabs.
         /// </summary>
-        private void buttonAISCSections_Click(object sender, EventArgs e)
+        private void buttonBeamAISC_Click(object sender, EventArgs e)
         {
             Steel_db.Form1 f = new Steel_db.Form1(_shearConnectionsModel.UnitsVariables.Units);
             f.Origin = "Connections";
