@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ShearConnectionsManager.Services;
 namespace Connections
 {
     public partial class Connections : Form
@@ -388,7 +389,7 @@ namespace Connections
                 // A value of exactly 10000 for Rn_beamFlexuralYielding is treated as "not
                 // applicable", so this row has no geometry test of its own. The same value still
                 // enters the phi_Rn_Min minimum below, where it is large enough not to govern.
-                if (_shearConnectionsModel.Calculations.Rn_beamFlexuralYielding != 10000)
+                if (_shearConnectionsModel.Calculations.Rn_beamFlexuralYielding != CalculationsService.NA)
                 {
                     atAGlanceGraphics1.DrawString("Coped Beam Flexural Yielding  ......", smallFont, Brushes.Black, 30, 320);
                     atAGlanceGraphics1.DrawString((_shearConnectionsModel.Calculations.Phi_beamFlexuralYielding * _shearConnectionsModel.Calculations.Rn_beamFlexuralYielding).ToString("F1"), smallFont, Brushes.Black, 260, 320, farFormat);
@@ -848,7 +849,7 @@ namespace Connections
                     atAGlanceGraphics1.DrawString("N.A.", smallFont, Brushes.Gray, 260, 298, farFormat);
                 }
                 // In this branch too, 10000 means coped beam flexural yielding does not apply.
-                if (_shearConnectionsModel.Calculations.Rn_beamFlexuralYielding != 10000)
+                if (_shearConnectionsModel.Calculations.Rn_beamFlexuralYielding != CalculationsService.NA)
                 {
                     atAGlanceGraphics1.DrawString("Coped Beam Flexural Yielding  ......", smallFont, Brushes.Black, 30, 320);
                     atAGlanceGraphics1.DrawString((_shearConnectionsModel.Calculations.Rn_beamFlexuralYielding / _shearConnectionsModel.Calculations.Omega_beamFlexuralYielding).ToString("F1"), smallFont, Brushes.Black, 260, 320, farFormat);
