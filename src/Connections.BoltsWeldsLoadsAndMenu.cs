@@ -75,7 +75,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -128,7 +128,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -179,7 +179,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -230,7 +230,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -307,7 +307,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -399,7 +399,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -477,7 +477,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -555,7 +555,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -600,7 +600,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -641,7 +641,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -682,7 +682,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -723,7 +723,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -764,7 +764,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -805,7 +805,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
@@ -846,7 +846,7 @@ namespace Connections
                     SaveUndo();
                 }
             }
-            catch (System.FormatException error)
+            catch (System.FormatException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
             }
