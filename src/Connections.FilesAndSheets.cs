@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using ShearConnectionsManager.Services;
 
 namespace Connections
 {
@@ -388,7 +389,6 @@ namespace Connections
         /// </summary>
         private void Redo()
         {
-            // Toolbar Buttons
             filename = fileredo;
             OpenFile();
             redoToolStripMenuItem.Enabled = false;
@@ -403,10 +403,10 @@ namespace Connections
         private void Condensed()
         {
             if (_shearConnectionsModel.Loads.PreCombined == "y")
-                panelCondensed.AutoScrollMinSize = new Size(560, 1000);
+                panelCondensed.AutoScrollMinSize = new Size(Sheet.Width, 1000);
             else
-                panelCondensed.AutoScrollMinSize = new Size(560, 1300);
-            // Panel1 Graphics
+                panelCondensed.AutoScrollMinSize = new Size(Sheet.Width, 1300);
+            // Graphics of the condensed panel
             System.Drawing.Graphics panCond = panelCondensed.CreateGraphics();
             // Redraw graphic
             _condensedService.Condensed(_shearConnectionsModel, panCond, panelCondensed.AutoScrollPosition.X, panelCondensed.AutoScrollPosition.Y, currentDPI, ref controllingLimitState, ref phi_Rn_Min, ref controllingPhi, ref controllingOmega, ref controllingRn);
@@ -424,8 +424,8 @@ namespace Connections
             
 			_detailedService.Detailed(_shearConnectionsModel, panDet, panelDetailed.AutoScrollPosition.X, panelDetailed.AutoScrollPosition.Y, currentDPI, ref endCoord, ref detailedLength, ref controllingLimitState, ref phi_Rn_Min, ref controllingPhi, ref controllingOmega, ref controllingRn);
             panDet.Dispose();
-            // Size Panel 3 for Scroll Bars
-            panelDetailed.AutoScrollMinSize = new Size(560, detailedLength - 40);
+            // Size the detailed panel for its scroll bars
+            panelDetailed.AutoScrollMinSize = new Size(Sheet.Width, detailedLength - 40);
         }
 
         /// <summary>
