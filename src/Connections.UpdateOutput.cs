@@ -24,13 +24,13 @@ namespace Connections
             Font smallFont = new Font("Microsoft Sans Serif", Factor);
             Font largeBoldFont = new Font("Microsoft Sans Serif", Factor, FontStyle.Bold | FontStyle.Underline);
             // Unlike Factor, 672 / currentDPI has no double literal. If currentDPI is an integer,
-            // this is integer division and the fraction is lost before the cast to float. Example:
+            // this is integer division and the fraction is lost before the size becomes a float. Example:
             // 672 / 96 = 7 exactly, but 672 / 120 gives 5 instead of 5.6.
-            Font footnoteFont = new Font("Microsoft Sans Serif", (float)(672 / currentDPI));
+            Font footnoteFont = new Font("Microsoft Sans Serif", 672 / currentDPI);
             // Wingdings is used to draw the check mark. In that font, the "ü" character shows as a
             // tick, so pass marks depend on this font being installed.
-            Font wingdings = new Font("Wingdings", (float)(1152 / currentDPI));
-            Font comboFont = new Font("Microsoft Sans Serif", (float)(1728 / currentDPI));
+            Font wingdings = new Font("Wingdings", 1152 / currentDPI);
+            Font comboFont = new Font("Microsoft Sans Serif", 1728 / currentDPI);
             Pen pen = new Pen(Color.Black);
             StringFormat farFormat = new StringFormat();
             farFormat.Alignment = StringAlignment.Far;

@@ -187,8 +187,7 @@ namespace Connections
         /// </summary>
         private static bool IsValidNumber(string text)
         {
-            double value;
-            return double.TryParse(text, NumberStyles.Number & ~NumberStyles.AllowTrailingSign, CultureInfo.CurrentCulture, out value);
+            return double.TryParse(text, NumberStyles.Number & ~NumberStyles.AllowTrailingSign, CultureInfo.CurrentCulture, out _);
         }
         #endregion
 

@@ -26,8 +26,7 @@ namespace ShearConnectionsManager.Services
 
         public void Page2(PrintPageEventArgs e, ShearConnectionsModel model, ref int page)
         {
-            LimitState controlling;
-            Sheet s = CondensedService.Build(model, out controlling);
+            Sheet s = CondensedService.Build(model, out _);
             Report.Page(e, s, s.BreakY, s.Height, page, 2, System.Math.Max(s.BreakY, s.Height - s.BreakY));
             e.HasMorePages = false;
             page++;
