@@ -1153,11 +1153,9 @@ namespace Connections
         {
             // The form's window handle is passed with "/w:" so the updater process is given this
             // window.
-            System.IntPtr ptr = this.Handle;
             System.Diagnostics.Process p = new System.Diagnostics.Process();
             p.StartInfo.FileName = fileTwuX;
-            string param = "/w:" + ptr.ToString() + " https://updates.example/webupdate/Steel6-Setup.txt";
-            p.StartInfo.Arguments = param;
+            p.StartInfo.Arguments = "/w:" + this.Handle.ToString() + " https://updates.example/webupdate/Steel6-Setup.txt";
             p.Start();
             p.Dispose();
         }
