@@ -757,7 +757,7 @@ namespace Connections
             this.checkBoxBeamIsCopedTop.TabIndex = 63;
             this.checkBoxBeamIsCopedTop.Text = "Top flange is coped";
             this.checkBoxBeamIsCopedTop.UseVisualStyleBackColor = true;
-            this.checkBoxBeamIsCopedTop.CheckedChanged += new System.EventHandler(this.checkBoxBeamIsCoped_CheckedChanged);
+            this.checkBoxBeamIsCopedTop.CheckedChanged += new System.EventHandler(this.checkBoxBeamIsCopedTop_CheckedChanged);
             // 
             // labelCopeHeightBottomUnits
             // 

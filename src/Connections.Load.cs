@@ -262,7 +262,7 @@ namespace Connections {
         /// <summary>
         /// Handles the top cope only. The model stores "y"/"n" strings, not a bool.
         /// </summary>
-        private void checkBoxBeamIsCoped_CheckedChanged(object sender, EventArgs e) {
+        private void checkBoxBeamIsCopedTop_CheckedChanged(object sender, EventArgs e) {
             if (checkBoxBeamIsCopedTop.Checked) {
                 _shearConnectionsModel.Geometry.BeamIsCopedTop = "y";
             }
